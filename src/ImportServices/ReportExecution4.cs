@@ -183,6 +183,7 @@ namespace C1.Win.ImportServices.ReportExecution4 {
         public ReportExecutionServiceSoapClient() {
         }
         
+#if NETFRAMEWORK
         public ReportExecutionServiceSoapClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -195,6 +196,7 @@ namespace C1.Win.ImportServices.ReportExecution4 {
                 base(endpointConfigurationName, remoteAddress) {
         }
         
+#endif
         public ReportExecutionServiceSoapClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
         }
