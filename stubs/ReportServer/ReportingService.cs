@@ -1,10 +1,12 @@
 // Stand-in for a SQL Server Reporting Services report server (see StandInServer.cs): the ReportService2005 endpoint.
+using System.Linq;
 using System.Xml.Linq;
+using static SsrsStandIn.SoapCall;
 
 namespace SsrsStandIn
 {
 	/// <summary>
-	/// Answers ReportService2005.asmx: as a server with nothing in it.
+	/// Answers ReportService2005.asmx: GetReportParameters from the RDL files of a folder, the rest as a server with nothing in it.
 	/// </summary>
 	public sealed class ReportingService
 	{
@@ -46,7 +48,24 @@ namespace SsrsStandIn
 		/// </summary>
 		public XElement Invoke(SoapCall call)
 		{
-			return new XElement(SoapCall.Ns + (call.Operation + "Response"));
+			if (call.Operation != "GetReportParameters")
+			{
+				return new XElement(Ns + (call.Operation + "Response"));
+			}
+
+			string path = call.Text("Report");
+			RdlReport report = RdlReport.Load(_folder, path);
+			if (report == null)
+			{
+				throw new SoapFault("rsItemNotFound", "The item '" + path + "' cannot be found");
+			}
+
+			XElement[] values = call.Body.Elements(Ns + "Values").Elements(Ns + "ParameterValue").ToArray();
+			return call.Reply(E("Parameters", report.Parameters.Select(p =>
+			{
+				string[] set = values.Where(v => (string)v.Element(Ns + "Name") == p.Name).Select(v => (string)v.Element(Ns + "Value")).ToArray();
+				return ExecutionService.Parameter(p, set.Length == 0 ? p.DefaultValues : set);
+			})));
 		}
 	}
 }

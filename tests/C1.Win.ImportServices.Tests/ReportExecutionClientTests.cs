@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.ServiceModel;
 using System.Text;
 using System.Threading.Tasks;
@@ -59,25 +58,11 @@ namespace C1.Win.ImportServices.Tests
 		}
 
 		[Fact]
-		public void EveryOperationFitsTheWire()
+		public async Task EveryOperationFitsTheWire()
 		{
 			using (ReportExecutionServiceSoapClient client = _Client())
 			{
-				MethodInfo[] operations = typeof(ReportExecutionServiceSoap).GetMethods()
-					.Where(m => !m.Name.StartsWith("Begin") && !m.Name.StartsWith("End")).ToArray();
-				Assert.Equal(29, operations.Length);
-				foreach (MethodInfo operation in operations)
-				{
-					object request = Activator.CreateInstance(operation.GetParameters()[0].ParameterType);
-					try
-					{
-						Assert.NotNull(operation.Invoke(client, new[] { request }));
-					}
-					catch (TargetInvocationException e) when (e.InnerException is FaultException fault
-						&& (fault.Message.Contains("rsItemNotFound") || fault.Message.Contains("rsExecutionNotFound")))
-					{
-					}
-				}
+				await Wire.EveryOperation(client, typeof(ReportExecutionServiceSoap), 29);
 			}
 		}
 

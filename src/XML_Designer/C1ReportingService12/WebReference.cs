@@ -18,10 +18,10 @@ namespace C1.Win.ImportServices.ReportingService4 {
         
         public void CreateReportAsync(BatchHeader BatchHeader, string Report, string Parent, bool Overwrite, byte[] Definition, Property[] Properties, object userState) {
             if (this.pw == null) {
-                this.pw = new BeginOperationDelegate(this.aq);
+                this.pw = new BeginOperationDelegate(this.OnBeginCreateReport);
             }
             if (this.px == null) {
-                this.px = new EndOperationDelegate(this.ar);
+                this.px = new EndOperationDelegate(this.OnEndCreateReport);
             }
             if (this.py == null) {
                 this.py = new System.Threading.SendOrPostCallback(this.OnCreateReportCompleted);

@@ -22,7 +22,7 @@ namespace C1.Win.ImportServices.ReportingService4 {
 
         public void DeleteScheduleAsync(BatchHeader BatchHeader, string ScheduleID, object userState) {
             if ((this.onBeginDeleteScheduleDelegate == null)) {
-                this.onBeginDeleteScheduleDelegate = new BeginOperationDelegate(this.OnBeginDeleteScheduleAsyncOperation);
+                this.onBeginDeleteScheduleDelegate = new BeginOperationDelegate(this.OnBeginDeleteSchedule);
             }
             if ((this.onEndDeleteScheduleDelegate == null)) {
                 this.onEndDeleteScheduleDelegate = new EndOperationDelegate(this.OnEndDeleteScheduleAsyncOperation);
