@@ -12,7 +12,9 @@ namespace C1.Win.ImportServices.Tests
 	/// </summary>
 	public sealed class StandIn : IDisposable
 	{
-		private readonly StandInServer _server;
+		private readonly string _userName;
+		private readonly string _password;
+		private StandInServer _server;
 
 		public StandIn() : this(null, null)
 		{
@@ -33,7 +35,21 @@ namespace C1.Win.ImportServices.Tests
 			int port = ((IPEndPoint)probe.LocalEndpoint).Port;
 			probe.Stop();
 			Url = "http://127.0.0.1:" + port + "/ReportServer/";
-			_server = new StandInServer(Url, Path.Combine(AppContext.BaseDirectory, "Reports"), userName, password);
+			_userName = userName;
+			_password = password;
+			Restart();
+		}
+
+		/// <summary>
+		/// Starts the server anew at the same URL: it knows no execution.
+		/// </summary>
+		public void Restart()
+		{
+			if (_server != null)
+			{
+				_server.Dispose();
+			}
+			_server = new StandInServer(Url, Path.Combine(AppContext.BaseDirectory, "Reports"), _userName, _password);
 		}
 
 		public string Url { get; private set; }
