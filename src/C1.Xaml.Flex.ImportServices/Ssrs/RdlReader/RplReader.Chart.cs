@@ -10,6 +10,7 @@ namespace C1.Win.Ssrs.RplReader.Recs
 		{
 			Chart.ChildTable = new RecTable();
 			Chart.ChildTable.Add(ReportItem.m_Table);
+			Chart.ChildTable.Add(c_ElementProperties, () => new DynamicImageProperties());
 		}
 
 		protected override RecTable Table
