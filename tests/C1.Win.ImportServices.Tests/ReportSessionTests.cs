@@ -90,6 +90,15 @@ namespace C1.Win.ImportServices.Tests
 				Assert.Contains("<PageWidth>10.00in</PageWidth><PageHeight>5.00in</PageHeight><MarginLeft>1.00in</MarginLeft>", pdf);
 				Assert.Contains("<Columns>2</Columns><ColumnSpacing>0.50in</ColumnSpacing>", pdf);
 
+				string emf = _Text(session.GetContent(2, 1, ReportSession.ReportFormat.Emf, layout, 300, 300, CancellationToken.None));
+				Assert.Contains("Format: IMAGE", emf);
+				Assert.Contains("<StartPage>3</StartPage><EndPage>3</EndPage><OutputFormat>IMAGE</OutputFormat><PageWidth>10.00in</PageWidth>", emf);
+				Assert.Contains("<PrintDpiX>300</PrintDpiX><PrintDpiY>300</PrintDpiY>", emf);
+
+				string rgdi = _Text(session.GetContent(0, 2, ReportSession.ReportFormat.Rgdi, null, null, null, CancellationToken.None));
+				Assert.Contains("Format: RGDI", rgdi);
+				Assert.Contains("<StartPage>1</StartPage><EndPage>2</EndPage>", rgdi);
+
 				string whole = _Text(session.GetContent(0, 0, ReportSession.ReportFormat.Pdf, null, null, null, CancellationToken.None));
 				Assert.Contains("<StartPage>0</StartPage><EndPage>0</EndPage><PageWidth>8.27in</PageWidth>", whole);
 
@@ -99,10 +108,12 @@ namespace C1.Win.ImportServices.Tests
 				Assert.Contains("<NoHeader>true</NoHeader>", raw);
 
 				Assert.Equal(2, session.GetPageCount(ReportSession.ReportFormat.Rpl, null, CancellationToken.None));
+				Assert.Equal(2, session.GetPageCount(ReportSession.ReportFormat.Rgdi, null, CancellationToken.None));
 
 				Assert.Throws<NotSupportedException>(() => session.GetContent(0, 0, ReportSession.ReportFormat.Rpl, null, null, null, CancellationToken.None));
 				Assert.Throws<ArgumentException>(() => session.GetContent(0, 2, ReportSession.ReportFormat.Rpl, null, null, null, CancellationToken.None));
 				Assert.Throws<NotSupportedException>(() => session.GetPageCount(ReportSession.ReportFormat.Pdf, null, CancellationToken.None));
+				Assert.Throws<NotSupportedException>(() => session.GetContent(0, 0, ReportSession.ReportFormat.Emf, null, null, null, CancellationToken.None));
 			}
 		}
 

@@ -120,7 +120,6 @@ namespace C1.Win.Ssrs.RplReader
 	public class RplParsingException : Exception
 	{
 		public RplParsingException()
-			: base(Strings.RplReaderInvalidRpl)
 		{
 		}
 
@@ -135,7 +134,6 @@ namespace C1.Win.Ssrs.RplReader
 	/// </summary>
 	public static class Strings
 	{
-		public const string RplReaderInvalidRpl = "The RPL stream is not valid.";
 		public const string RplReaderInvalidRplRecord = "The RPL record {0} is not valid.";
 		public const string RplReaderInvalidChildRecord = "The RPL child record {0} is not expected here.";
 	}
