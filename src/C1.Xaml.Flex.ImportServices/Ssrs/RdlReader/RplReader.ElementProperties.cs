@@ -116,8 +116,6 @@ namespace C1.Win.Ssrs.RplReader.Recs
 
 		public static readonly RecTable ChildTable;
 
-		public bool IsShared;
-
 		static ElementStyle()
 		{
 			ElementStyle.ChildTable = new RecTable();
@@ -168,7 +166,6 @@ namespace C1.Win.Ssrs.RplReader.Recs
 			{
 				throw new RplParsingException(Strings.RplReaderInvalidRplRecord, this.GetType().Name);
 			}
-			this.IsShared = b == ElementProperties.c_Shared;
 			base.Read(rr);
 		}
 	}
