@@ -18,6 +18,7 @@ namespace SsrsStandIn
 		public string ID = Guid.NewGuid().ToString("N");
 		public RdlReport Report;
 		public Dictionary<string, string[]> Values = new Dictionary<string, string[]>();
+		public List<string> Sorts = new List<string>();
 		public DateTime Created = DateTime.UtcNow;
 	}
 
@@ -118,9 +119,9 @@ namespace SsrsStandIn
 					{
 						throw new SoapFault("rsRenderingExtensionNotFound", "The rendering extension " + format + " is not supported");
 					}
-					string text = string.Format("Format: {0}\nReport: {1}\nParameters: {2}\nDeviceInfo: {3}\n", format, report.Path,
+					string text = string.Format("Format: {0}\nReport: {1}\nParameters: {2}\nDeviceInfo: {3}\nSorts: {4}\n", format, report.Path,
 						string.Join("; ", report.Parameters.Select(p => p.Name + "=" + string.Join(",", _Values(execution, p) ?? new string[0]))),
-						call.Text("DeviceInfo"));
+						call.Text("DeviceInfo"), string.Join(", ", execution.Sorts));
 					return call.Reply(E("Result", Convert.ToBase64String(Encoding.UTF8.GetBytes(text))),
 						op == "RenderStream" ? null : E("Extension", Formats[format][0]), E("MimeType", Formats[format][1]));
 				case "GetDocumentMap":
@@ -139,6 +140,16 @@ namespace SsrsStandIn
 				case "Sort":
 				case "Sort2":
 					RdlItem sorted = report.Items.FirstOrDefault(i => i.UserSort && i.Name == call.Text("SortItem"));
+					if (sorted != null)
+					{
+						// Clear drops the other items' sorts; else this item's sort is set beside them
+						if (call.Text("Clear") == "true")
+						{
+							execution.Sorts.Clear();
+						}
+						execution.Sorts.RemoveAll(s => s.StartsWith(sorted.Name + "="));
+						execution.Sorts.Add(sorted.Name + "=" + call.Text("Direction"));
+					}
 					return call.Reply(E("PageNumber", sorted == null ? 0 : sorted.Page), E("ReportItem", sorted == null ? null : sorted.Name),
 						second ? Info("ExecutionInfo", execution, true) : E("NumPages", report.NumPages));
 				case "FindString":

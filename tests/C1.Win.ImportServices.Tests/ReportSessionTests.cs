@@ -92,7 +92,8 @@ namespace C1.Win.ImportServices.Tests
 
 				string emf = _Text(session.GetContent(2, 1, ReportSession.ReportFormat.Emf, layout, 300, 300, CancellationToken.None));
 				Assert.Contains("Format: IMAGE", emf);
-				Assert.Contains("<StartPage>3</StartPage><EndPage>3</EndPage><OutputFormat>IMAGE</OutputFormat><PageWidth>10.00in</PageWidth>", emf);
+				Assert.Contains("<StartPage>3</StartPage><EndPage>3</EndPage><OutputFormat>EMF</OutputFormat><PageWidth>10.00in</PageWidth>", emf);
+				Assert.Contains("<Columns>2</Columns><ColumnSpacing>0.50in</ColumnSpacing>", emf);
 				Assert.Contains("<PrintDpiX>300</PrintDpiX><PrintDpiY>300</PrintDpiY>", emf);
 
 				string rgdi = _Text(session.GetContent(0, 2, ReportSession.ReportFormat.Rgdi, null, null, null, CancellationToken.None));
@@ -150,9 +151,14 @@ namespace C1.Win.ImportServices.Tests
 				Assert.True(session.ToggleItem("DetailsLink", CancellationToken.None));
 				Assert.False(session.ToggleItem("Title", CancellationToken.None));
 
+				session.Sort("RegionHeader", ReportExecution4.SortDirectionEnum.Ascending, false, CancellationToken.None);
 				ReportPosition position = session.Sort("AmountHeader", ReportExecution4.SortDirectionEnum.Descending, false, CancellationToken.None);
 				Assert.Equal("AmountHeader", position.Name);
 				Assert.Equal(0, position.PageIndex);
+				Assert.Contains("Sorts: RegionHeader=Ascending, AmountHeader=Descending\n", _Text(session.GetContent("CSV", null, CancellationToken.None)));
+
+				session.Sort("RegionHeader", ReportExecution4.SortDirectionEnum.Descending, true, CancellationToken.None);
+				Assert.Contains("Sorts: RegionHeader=Descending\n", _Text(session.GetContent("CSV", null, CancellationToken.None)));
 			}
 		}
 

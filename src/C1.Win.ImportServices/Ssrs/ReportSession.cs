@@ -133,7 +133,7 @@ namespace C1.Win.Ssrs
 				"<MarginRight>{7}in</MarginRight>" +
 				"<MarginBottom>{8}in</MarginBottom>" +
 				"<Columns>{9}</Columns>" +
-				"<ColumnSpacing>{10}</ColumnSpacing>" +
+				"<ColumnSpacing>{10}in</ColumnSpacing>" +
 				"<Toolbar>False</Toolbar>" +
 				"{11}" +
 				"<ErrorResponsiveAsXml>true</ErrorResponsiveAsXml>" +
@@ -163,7 +163,7 @@ namespace C1.Win.Ssrs
 				return string.Format(Format,
 					startPageIndex,
 					endPageIndex,
-					OutputFormat,
+					"EMF",
 					ToInches(pageLayout.PageWidth),
 					ToInches(pageLayout.PageHeight),
 					ToInches(pageLayout.MarginLeft),
@@ -1037,7 +1037,7 @@ namespace C1.Win.Ssrs
 					{
 						SortRequest request = new SortRequest();
 						request.ExecutionHeader = new ExecutionHeader() { ExecutionID = _executionID };
-						request.Clear = false;
+						request.Clear = clear;
 						request.Direction = direction;
 						request.SortItem = sortID;
 
