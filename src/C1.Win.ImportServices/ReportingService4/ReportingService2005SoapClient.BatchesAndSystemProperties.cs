@@ -59,16 +59,16 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
 
         public void ListSecureMethodsAsync(object userState) {
-            if ((this.oc == null)) {
-                this.oc = new System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate(this.OnBeginListSecureMethods);
+            if ((this.onBeginListSecureMethodsDelegate == null)) {
+                this.onBeginListSecureMethodsDelegate = new System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate(this.OnBeginListSecureMethods);
             }
-            if ((this.od == null)) {
-                this.od = new System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate(this.OnEndListSecureMethods);
+            if ((this.onEndListSecureMethodsDelegate == null)) {
+                this.onEndListSecureMethodsDelegate = new System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate(this.OnEndListSecureMethods);
             }
-            if ((this.oe == null)) {
-                this.oe = new System.Threading.SendOrPostCallback(this.OnListSecureMethodsCompleted);
+            if ((this.onListSecureMethodsCompletedDelegate == null)) {
+                this.onListSecureMethodsCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnListSecureMethodsCompleted);
             }
-            base.InvokeAsync(this.oc, null, this.od, this.oe, userState);
+            base.InvokeAsync(this.onBeginListSecureMethodsDelegate, null, this.onEndListSecureMethodsDelegate, this.onListSecureMethodsCompletedDelegate, userState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -130,16 +130,16 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
 
         public void CreateBatchAsync(object userState) {
-            if ((this.of == null)) {
-                this.of = new System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate(this.OnBeginCreateBatch);
+            if ((this.onBeginCreateBatchDelegate == null)) {
+                this.onBeginCreateBatchDelegate = new System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate(this.OnBeginCreateBatch);
             }
-            if ((this.og == null)) {
-                this.og = new System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate(this.OnEndCreateBatch);
+            if ((this.onEndCreateBatchDelegate == null)) {
+                this.onEndCreateBatchDelegate = new System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate(this.OnEndCreateBatch);
             }
-            if ((this.oh == null)) {
-                this.oh = new System.Threading.SendOrPostCallback(this.OnCreateBatchCompleted);
+            if ((this.onCreateBatchCompletedDelegate == null)) {
+                this.onCreateBatchCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnCreateBatchCompleted);
             }
-            base.InvokeAsync(this.of, null, this.og, this.oh, userState);
+            base.InvokeAsync(this.onBeginCreateBatchDelegate, null, this.onEndCreateBatchDelegate, this.onCreateBatchCompletedDelegate, userState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -198,17 +198,17 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
 
         public void CancelBatchAsync(BatchHeader BatchHeader, object userState) {
-            if ((this.oi == null)) {
-                this.oi = new System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate(this.OnBeginCancelBatch);
+            if ((this.onBeginCancelBatchDelegate == null)) {
+                this.onBeginCancelBatchDelegate = new System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate(this.OnBeginCancelBatch);
             }
-            if ((this.oj == null)) {
-                this.oj = new System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate(this.OnEndCancelBatch);
+            if ((this.onEndCancelBatchDelegate == null)) {
+                this.onEndCancelBatchDelegate = new System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate(this.OnEndCancelBatch);
             }
-            if ((this.ok == null)) {
-                this.ok = new System.Threading.SendOrPostCallback(this.OnCancelBatchCompleted);
+            if ((this.onCancelBatchCompletedDelegate == null)) {
+                this.onCancelBatchCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnCancelBatchCompleted);
             }
-            base.InvokeAsync(this.oi, new object[] {
-                        BatchHeader}, this.oj, this.ok, userState);
+            base.InvokeAsync(this.onBeginCancelBatchDelegate, new object[] {
+                        BatchHeader}, this.onEndCancelBatchDelegate, this.onCancelBatchCompletedDelegate, userState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -267,17 +267,17 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
 
         public void ExecuteBatchAsync(BatchHeader BatchHeader, object userState) {
-            if ((this.ol == null)) {
-                this.ol = new System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate(this.OnBeginExecuteBatch);
+            if ((this.onBeginExecuteBatchDelegate == null)) {
+                this.onBeginExecuteBatchDelegate = new System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate(this.OnBeginExecuteBatch);
             }
-            if ((this.om == null)) {
-                this.om = new System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate(this.OnEndExecuteBatch);
+            if ((this.onEndExecuteBatchDelegate == null)) {
+                this.onEndExecuteBatchDelegate = new System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate(this.OnEndExecuteBatch);
             }
-            if ((this.oo == null)) {
-                this.oo = new System.Threading.SendOrPostCallback(this.OnExecuteBatchCompleted);
+            if ((this.onExecuteBatchCompletedDelegate == null)) {
+                this.onExecuteBatchCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnExecuteBatchCompleted);
             }
-            base.InvokeAsync(this.ol, new object[] {
-                        BatchHeader}, this.om, this.oo, userState);
+            base.InvokeAsync(this.onBeginExecuteBatchDelegate, new object[] {
+                        BatchHeader}, this.onEndExecuteBatchDelegate, this.onExecuteBatchCompletedDelegate, userState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -342,17 +342,17 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
 
         public void GetSystemPropertiesAsync(Property[] Properties, object userState) {
-            if ((this.op == null)) {
-                this.op = new System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate(this.OnBeginGetSystemProperties);
+            if ((this.onBeginGetSystemPropertiesDelegate == null)) {
+                this.onBeginGetSystemPropertiesDelegate = new System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate(this.OnBeginGetSystemProperties);
             }
-            if ((this.oq == null)) {
-                this.oq = new System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate(this.OnEndGetSystemProperties);
+            if ((this.onEndGetSystemPropertiesDelegate == null)) {
+                this.onEndGetSystemPropertiesDelegate = new System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate(this.OnEndGetSystemProperties);
             }
-            if ((this.os == null)) {
-                this.os = new System.Threading.SendOrPostCallback(this.OnGetSystemPropertiesCompleted);
+            if ((this.onGetSystemPropertiesCompletedDelegate == null)) {
+                this.onGetSystemPropertiesCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetSystemPropertiesCompleted);
             }
-            base.InvokeAsync(this.op, new object[] {
-                        Properties}, this.oq, this.os, userState);
+            base.InvokeAsync(this.onBeginGetSystemPropertiesDelegate, new object[] {
+                        Properties}, this.onEndGetSystemPropertiesDelegate, this.onGetSystemPropertiesCompletedDelegate, userState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -411,17 +411,17 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
 
         public void SetSystemPropertiesAsync(Property[] Properties, object userState) {
-            if ((this.ot == null)) {
-                this.ot = new System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate(this.OnBeginSetSystemProperties);
+            if ((this.onBeginSetSystemPropertiesDelegate == null)) {
+                this.onBeginSetSystemPropertiesDelegate = new System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate(this.OnBeginSetSystemProperties);
             }
-            if ((this.ou == null)) {
-                this.ou = new System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate(this.OnEndSetSystemProperties);
+            if ((this.onEndSetSystemPropertiesDelegate == null)) {
+                this.onEndSetSystemPropertiesDelegate = new System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate(this.OnEndSetSystemProperties);
             }
-            if ((this.ov == null)) {
-                this.ov = new System.Threading.SendOrPostCallback(this.OnSetSystemPropertiesCompleted);
+            if ((this.onSetSystemPropertiesCompletedDelegate == null)) {
+                this.onSetSystemPropertiesCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSetSystemPropertiesCompleted);
             }
-            base.InvokeAsync(this.ot, new object[] {
-                        Properties}, this.ou, this.ov, userState);
+            base.InvokeAsync(this.onBeginSetSystemPropertiesDelegate, new object[] {
+                        Properties}, this.onEndSetSystemPropertiesDelegate, this.onSetSystemPropertiesCompletedDelegate, userState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]

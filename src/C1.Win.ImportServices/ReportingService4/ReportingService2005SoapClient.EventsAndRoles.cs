@@ -1,6 +1,6 @@
 namespace C1.Win.ImportServices.ReportingService4 {
     public partial class ReportingService2005SoapClient : System.ServiceModel.ClientBase<ReportingService2005Soap>, ReportingService2005Soap {
-        private void onListEventsCompleted(object state) {
+        private void OnListEventsCompleted(object state) {
             if ((this.ListEventsCompleted != null)) {
                 System.ServiceModel.ClientBase<ReportingService2005Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ReportingService2005Soap>.InvokeAsyncCompletedEventArgs)(state));
                 this.ListEventsCompleted(this, new ListEventsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
@@ -12,16 +12,16 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
 
         public void ListEventsAsync(object userState) {
-            if ((this.wn == null)) {
-                this.wn = new System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate(OnBeginListEvents);
+            if ((this.onBeginListEventsDelegate == null)) {
+                this.onBeginListEventsDelegate = new System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate(OnBeginListEvents);
             }
-            if ((this.wo == null)) {
-                this.wo = new System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate(OnEndListEvents);
+            if ((this.onEndListEventsDelegate == null)) {
+                this.onEndListEventsDelegate = new System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate(OnEndListEvents);
             }
-            if ((this.wp == null)) {
-                this.wp = new System.Threading.SendOrPostCallback(this.onListEventsCompleted);
+            if ((this.onListEventsCompletedDelegate == null)) {
+                this.onListEventsCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnListEventsCompleted);
             }
-            base.InvokeAsync(this.wn, null, this.wo, this.wp, userState);
+            base.InvokeAsync(this.onBeginListEventsDelegate, null, this.onEndListEventsDelegate, this.onListEventsCompletedDelegate, userState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -76,7 +76,7 @@ namespace C1.Win.ImportServices.ReportingService4 {
                     ServerInfoHeader};
         }
 
-        private void onFireEventCompleted(object state) {
+        private void OnFireEventCompleted(object state) {
             if ((this.FireEventCompleted != null)) {
                 System.ServiceModel.ClientBase<ReportingService2005Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ReportingService2005Soap>.InvokeAsyncCompletedEventArgs)(state));
                 this.FireEventCompleted(this, new FireEventCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
@@ -88,19 +88,19 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
 
         public void FireEventAsync(BatchHeader BatchHeader, string EventType, string EventData, object userState) {
-            if ((this.wq == null)) {
-                this.wq = new System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate(OnBeginFireEvent);
+            if ((this.onBeginFireEventDelegate == null)) {
+                this.onBeginFireEventDelegate = new System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate(OnBeginFireEvent);
             }
-            if ((this.wr == null)) {
-                this.wr = new System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate(OnEndFireEvent);
+            if ((this.onEndFireEventDelegate == null)) {
+                this.onEndFireEventDelegate = new System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate(OnEndFireEvent);
             }
-            if ((this.ws == null)) {
-                this.ws = new System.Threading.SendOrPostCallback(this.onFireEventCompleted);
+            if ((this.onFireEventCompletedDelegate == null)) {
+                this.onFireEventCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnFireEventCompleted);
             }
-            base.InvokeAsync(this.wq, new object[] {
+            base.InvokeAsync(this.onBeginFireEventDelegate, new object[] {
                         BatchHeader,
                         EventType,
-                        EventData}, this.wr, this.ws, userState);
+                        EventData}, this.onEndFireEventDelegate, this.onFireEventCompletedDelegate, userState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -153,7 +153,7 @@ namespace C1.Win.ImportServices.ReportingService4 {
                     ServerInfoHeader};
         }
 
-        private void onListTasksCompleted(object state) {
+        private void OnListTasksCompleted(object state) {
             if ((this.ListTasksCompleted != null)) {
                 System.ServiceModel.ClientBase<ReportingService2005Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ReportingService2005Soap>.InvokeAsyncCompletedEventArgs)(state));
                 this.ListTasksCompleted(this, new ListTasksCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
@@ -165,17 +165,17 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
 
         public void ListTasksAsync(SecurityScopeEnum SecurityScope, object userState) {
-            if ((this.wt == null)) {
-                this.wt = new System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate(OnBeginListTasks);
+            if ((this.onBeginListTasksDelegate == null)) {
+                this.onBeginListTasksDelegate = new System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate(OnBeginListTasks);
             }
-            if ((this.wu == null)) {
-                this.wu = new System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate(OnEndListTasks);
+            if ((this.onEndListTasksDelegate == null)) {
+                this.onEndListTasksDelegate = new System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate(OnEndListTasks);
             }
-            if ((this.wv == null)) {
-                this.wv = new System.Threading.SendOrPostCallback(this.onListTasksCompleted);
+            if ((this.onListTasksCompletedDelegate == null)) {
+                this.onListTasksCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnListTasksCompleted);
             }
-            base.InvokeAsync(this.wt, new object[] {
-                        SecurityScope}, this.wu, this.wv, userState);
+            base.InvokeAsync(this.onBeginListTasksDelegate, new object[] {
+                        SecurityScope}, this.onEndListTasksDelegate, this.onListTasksCompletedDelegate, userState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -228,7 +228,7 @@ namespace C1.Win.ImportServices.ReportingService4 {
                     ServerInfoHeader};
         }
 
-        private void onListRolesCompleted(object state) {
+        private void OnListRolesCompleted(object state) {
             if ((this.ListRolesCompleted != null)) {
                 System.ServiceModel.ClientBase<ReportingService2005Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ReportingService2005Soap>.InvokeAsyncCompletedEventArgs)(state));
                 this.ListRolesCompleted(this, new ListRolesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
@@ -240,17 +240,17 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
 
         public void ListRolesAsync(SecurityScopeEnum SecurityScope, object userState) {
-            if ((this.ww == null)) {
-                this.ww = new System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate(OnBeginListRoles);
+            if ((this.onBeginListRolesDelegate == null)) {
+                this.onBeginListRolesDelegate = new System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate(OnBeginListRoles);
             }
-            if ((this.wx == null)) {
-                this.wx = new System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate(OnEndListRoles);
+            if ((this.onEndListRolesDelegate == null)) {
+                this.onEndListRolesDelegate = new System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate(OnEndListRoles);
             }
-            if ((this.wy == null)) {
-                this.wy = new System.Threading.SendOrPostCallback(this.onListRolesCompleted);
+            if ((this.onListRolesCompletedDelegate == null)) {
+                this.onListRolesCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnListRolesCompleted);
             }
-            base.InvokeAsync(this.ww, new object[] {
-                        SecurityScope}, this.wx, this.wy, userState);
+            base.InvokeAsync(this.onBeginListRolesDelegate, new object[] {
+                        SecurityScope}, this.onEndListRolesDelegate, this.onListRolesCompletedDelegate, userState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -308,7 +308,7 @@ namespace C1.Win.ImportServices.ReportingService4 {
                     ServerInfoHeader};
         }
 
-        private void onCreateRoleCompleted(object state) {
+        private void OnCreateRoleCompleted(object state) {
             if ((this.CreateRoleCompleted != null)) {
                 System.ServiceModel.ClientBase<ReportingService2005Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ReportingService2005Soap>.InvokeAsyncCompletedEventArgs)(state));
                 this.CreateRoleCompleted(this, new CreateRoleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
@@ -320,20 +320,20 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
 
         public void CreateRoleAsync(BatchHeader BatchHeader, string Name, string Description, Task[] Tasks, object userState) {
-            if ((this.wz == null)) {
-                this.wz = new System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate(OnBeginCreateRole);
+            if ((this.onBeginCreateRoleDelegate == null)) {
+                this.onBeginCreateRoleDelegate = new System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate(OnBeginCreateRole);
             }
-            if ((this.xa == null)) {
-                this.xa = new System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate(OnEndCreateRole);
+            if ((this.onEndCreateRoleDelegate == null)) {
+                this.onEndCreateRoleDelegate = new System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate(OnEndCreateRole);
             }
-            if ((this.xb == null)) {
-                this.xb = new System.Threading.SendOrPostCallback(this.onCreateRoleCompleted);
+            if ((this.onCreateRoleCompletedDelegate == null)) {
+                this.onCreateRoleCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnCreateRoleCompleted);
             }
-            base.InvokeAsync(this.wz, new object[] {
+            base.InvokeAsync(this.onBeginCreateRoleDelegate, new object[] {
                         BatchHeader,
                         Name,
                         Description,
-                        Tasks}, this.xa, this.xb, userState);
+                        Tasks}, this.onEndCreateRoleDelegate, this.onCreateRoleCompletedDelegate, userState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -385,7 +385,7 @@ namespace C1.Win.ImportServices.ReportingService4 {
                     ServerInfoHeader};
         }
 
-        private void onDeleteRoleCompleted(object state) {
+        private void OnDeleteRoleCompleted(object state) {
             if ((this.DeleteRoleCompleted != null)) {
                 System.ServiceModel.ClientBase<ReportingService2005Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ReportingService2005Soap>.InvokeAsyncCompletedEventArgs)(state));
                 this.DeleteRoleCompleted(this, new DeleteRoleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
@@ -397,18 +397,18 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
 
         public void DeleteRoleAsync(BatchHeader BatchHeader, string Name, object userState) {
-            if ((this.xc == null)) {
-                this.xc = new System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate(OnBeginDeleteRole);
+            if ((this.onBeginDeleteRoleDelegate == null)) {
+                this.onBeginDeleteRoleDelegate = new System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate(OnBeginDeleteRole);
             }
-            if ((this.xd == null)) {
-                this.xd = new System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate(OnEndDeleteRole);
+            if ((this.onEndDeleteRoleDelegate == null)) {
+                this.onEndDeleteRoleDelegate = new System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate(OnEndDeleteRole);
             }
-            if ((this.xe == null)) {
-                this.xe = new System.Threading.SendOrPostCallback(this.onDeleteRoleCompleted);
+            if ((this.onDeleteRoleCompletedDelegate == null)) {
+                this.onDeleteRoleCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnDeleteRoleCompleted);
             }
-            base.InvokeAsync(this.xc, new object[] {
+            base.InvokeAsync(this.onBeginDeleteRoleDelegate, new object[] {
                         BatchHeader,
-                        Name}, this.xd, this.xe, userState);
+                        Name}, this.onEndDeleteRoleDelegate, this.onDeleteRoleCompletedDelegate, userState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -465,7 +465,7 @@ namespace C1.Win.ImportServices.ReportingService4 {
                     ServerInfoHeader};
         }
 
-        private void onGetRolePropertiesCompleted(object state) {
+        private void OnGetRolePropertiesCompleted(object state) {
             if ((this.GetRolePropertiesCompleted != null)) {
                 System.ServiceModel.ClientBase<ReportingService2005Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ReportingService2005Soap>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetRolePropertiesCompleted(this, new GetRolePropertiesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
@@ -477,17 +477,17 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
 
         public void GetRolePropertiesAsync(string Name, object userState) {
-            if ((this.xf == null)) {
-                this.xf = new System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate(OnBeginGetRoleProperties);
+            if ((this.onBeginGetRolePropertiesDelegate == null)) {
+                this.onBeginGetRolePropertiesDelegate = new System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate(OnBeginGetRoleProperties);
             }
-            if ((this.xg == null)) {
-                this.xg = new System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate(OnEndGetRoleProperties);
+            if ((this.onEndGetRolePropertiesDelegate == null)) {
+                this.onEndGetRolePropertiesDelegate = new System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate(OnEndGetRoleProperties);
             }
-            if ((this.xh == null)) {
-                this.xh = new System.Threading.SendOrPostCallback(this.onGetRolePropertiesCompleted);
+            if ((this.onGetRolePropertiesCompletedDelegate == null)) {
+                this.onGetRolePropertiesCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetRolePropertiesCompleted);
             }
-            base.InvokeAsync(this.xf, new object[] {
-                        Name}, this.xg, this.xh, userState);
+            base.InvokeAsync(this.onBeginGetRolePropertiesDelegate, new object[] {
+                        Name}, this.onEndGetRolePropertiesDelegate, this.onGetRolePropertiesCompletedDelegate, userState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -545,7 +545,7 @@ namespace C1.Win.ImportServices.ReportingService4 {
                     ServerInfoHeader};
         }
 
-        private void onSetRolePropertiesCompleted(object state) {
+        private void OnSetRolePropertiesCompleted(object state) {
             if ((this.SetRolePropertiesCompleted != null)) {
                 System.ServiceModel.ClientBase<ReportingService2005Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ReportingService2005Soap>.InvokeAsyncCompletedEventArgs)(state));
                 this.SetRolePropertiesCompleted(this, new SetRolePropertiesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
@@ -557,20 +557,20 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
 
         public void SetRolePropertiesAsync(BatchHeader BatchHeader, string Name, string Description, Task[] Tasks, object userState) {
-            if ((this.xi == null)) {
-                this.xi = new System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate(OnBeginSetRoleProperties);
+            if ((this.onBeginSetRolePropertiesDelegate == null)) {
+                this.onBeginSetRolePropertiesDelegate = new System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate(OnBeginSetRoleProperties);
             }
-            if ((this.xj == null)) {
-                this.xj = new System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate(OnEndSetRoleProperties);
+            if ((this.onEndSetRolePropertiesDelegate == null)) {
+                this.onEndSetRolePropertiesDelegate = new System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate(OnEndSetRoleProperties);
             }
-            if ((this.xk == null)) {
-                this.xk = new System.Threading.SendOrPostCallback(this.onSetRolePropertiesCompleted);
+            if ((this.onSetRolePropertiesCompletedDelegate == null)) {
+                this.onSetRolePropertiesCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSetRolePropertiesCompleted);
             }
-            base.InvokeAsync(this.xi, new object[] {
+            base.InvokeAsync(this.onBeginSetRolePropertiesDelegate, new object[] {
                         BatchHeader,
                         Name,
                         Description,
-                        Tasks}, this.xj, this.xk, userState);
+                        Tasks}, this.onEndSetRolePropertiesDelegate, this.onSetRolePropertiesCompletedDelegate, userState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]

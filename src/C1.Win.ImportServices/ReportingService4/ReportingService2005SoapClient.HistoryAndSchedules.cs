@@ -55,17 +55,17 @@ namespace C1.Win.ImportServices.ReportingService4 {
     /// <remarks/>
     public void GetReportHistoryOptionsAsync(string Report, object userState)
     {
-        if ((this.tk == null)) {
-            this.tk = new System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate(this.OnBeginGetReportHistoryOptions);
+        if ((this.onBeginGetReportHistoryOptionsDelegate == null)) {
+            this.onBeginGetReportHistoryOptionsDelegate = new System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate(this.OnBeginGetReportHistoryOptions);
         }
-        if ((this.tl == null)) {
-            this.tl = new System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate(this.OnEndGetReportHistoryOptions);
+        if ((this.onEndGetReportHistoryOptionsDelegate == null)) {
+            this.onEndGetReportHistoryOptionsDelegate = new System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate(this.OnEndGetReportHistoryOptions);
         }
-        if ((this.tm == null)) {
-            this.tm = new System.Threading.SendOrPostCallback(this.OnGetReportHistoryOptionsCompleted);
+        if ((this.onGetReportHistoryOptionsCompletedDelegate == null)) {
+            this.onGetReportHistoryOptionsCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetReportHistoryOptionsCompleted);
         }
-        base.InvokeAsync(this.tk, new object[] {
-                    Report}, this.tl, this.tm, userState);
+        base.InvokeAsync(this.onBeginGetReportHistoryOptionsDelegate, new object[] {
+                    Report}, this.onEndGetReportHistoryOptionsDelegate, this.onGetReportHistoryOptionsCompletedDelegate, userState);
     }
     
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -149,20 +149,20 @@ namespace C1.Win.ImportServices.ReportingService4 {
     /// <remarks/>
     public void SetReportHistoryLimitAsync(BatchHeader BatchHeader, string Report, bool UseSystem, int HistoryLimit, object userState)
     {
-        if ((this.tn == null)) {
-            this.tn = new System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate(this.OnBeginSetReportHistoryLimit);
+        if ((this.onBeginSetReportHistoryLimitDelegate == null)) {
+            this.onBeginSetReportHistoryLimitDelegate = new System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate(this.OnBeginSetReportHistoryLimit);
         }
-        if ((this.to == null)) {
-            this.to = new System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate(this.OnEndSetReportHistoryLimit);
+        if ((this.onEndSetReportHistoryLimitDelegate == null)) {
+            this.onEndSetReportHistoryLimitDelegate = new System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate(this.OnEndSetReportHistoryLimit);
         }
-        if ((this.tp == null)) {
-            this.tp = new System.Threading.SendOrPostCallback(this.OnSetReportHistoryLimitCompleted);
+        if ((this.onSetReportHistoryLimitCompletedDelegate == null)) {
+            this.onSetReportHistoryLimitCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSetReportHistoryLimitCompleted);
         }
-        base.InvokeAsync(this.tn, new object[] {
+        base.InvokeAsync(this.onBeginSetReportHistoryLimitDelegate, new object[] {
                     BatchHeader,
                     Report,
                     UseSystem,
-                    HistoryLimit}, this.to, this.tp, userState);
+                    HistoryLimit}, this.onEndSetReportHistoryLimitDelegate, this.onSetReportHistoryLimitCompletedDelegate, userState);
     }
     
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -249,17 +249,17 @@ namespace C1.Win.ImportServices.ReportingService4 {
     /// <remarks/>
     public void GetReportHistoryLimitAsync(string Report, object userState)
     {
-        if ((this.tq == null)) {
-            this.tq = new System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate(this.OnBeginGetReportHistoryLimit);
+        if ((this.onBeginGetReportHistoryLimitDelegate == null)) {
+            this.onBeginGetReportHistoryLimitDelegate = new System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate(this.OnBeginGetReportHistoryLimit);
         }
-        if ((this.tr == null)) {
-            this.tr = new System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate(this.OnEndGetReportHistoryLimit);
+        if ((this.onEndGetReportHistoryLimitDelegate == null)) {
+            this.onEndGetReportHistoryLimitDelegate = new System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate(this.OnEndGetReportHistoryLimit);
         }
-        if ((this.ts == null)) {
-            this.ts = new System.Threading.SendOrPostCallback(this.OnGetReportHistoryLimitCompleted);
+        if ((this.onGetReportHistoryLimitCompletedDelegate == null)) {
+            this.onGetReportHistoryLimitCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetReportHistoryLimitCompleted);
         }
-        base.InvokeAsync(this.tq, new object[] {
-                    Report}, this.tr, this.ts, userState);
+        base.InvokeAsync(this.onBeginGetReportHistoryLimitDelegate, new object[] {
+                    Report}, this.onEndGetReportHistoryLimitDelegate, this.onGetReportHistoryLimitCompletedDelegate, userState);
     }
     
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -338,17 +338,17 @@ namespace C1.Win.ImportServices.ReportingService4 {
     /// <remarks/>
     public void ListReportHistoryAsync(string Report, object userState)
     {
-        if ((this.tt == null)) {
-            this.tt = new System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate(this.OnBeginListReportHistory);
+        if ((this.onBeginListReportHistoryDelegate == null)) {
+            this.onBeginListReportHistoryDelegate = new System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate(this.OnBeginListReportHistory);
         }
-        if ((this.tu == null)) {
-            this.tu = new System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate(this.OnEndListReportHistory);
+        if ((this.onEndListReportHistoryDelegate == null)) {
+            this.onEndListReportHistoryDelegate = new System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate(this.OnEndListReportHistory);
         }
-        if ((this.tv == null)) {
-            this.tv = new System.Threading.SendOrPostCallback(this.OnListReportHistoryCompleted);
+        if ((this.onListReportHistoryCompletedDelegate == null)) {
+            this.onListReportHistoryCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnListReportHistoryCompleted);
         }
-        base.InvokeAsync(this.tt, new object[] {
-                    Report}, this.tu, this.tv, userState);
+        base.InvokeAsync(this.onBeginListReportHistoryDelegate, new object[] {
+                    Report}, this.onEndListReportHistoryDelegate, this.onListReportHistoryCompletedDelegate, userState);
     }
     
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -429,19 +429,19 @@ namespace C1.Win.ImportServices.ReportingService4 {
     /// <remarks/>
     public void DeleteReportHistorySnapshotAsync(BatchHeader BatchHeader, string Report, string HistoryID, object userState)
     {
-        if ((this.tw == null)) {
-            this.tw = new System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate(this.OnBeginDeleteReportHistorySnapshot);
+        if ((this.onBeginDeleteReportHistorySnapshotDelegate == null)) {
+            this.onBeginDeleteReportHistorySnapshotDelegate = new System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate(this.OnBeginDeleteReportHistorySnapshot);
         }
-        if ((this.tx == null)) {
-            this.tx = new System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate(this.OnEndDeleteReportHistorySnapshot);
+        if ((this.onEndDeleteReportHistorySnapshotDelegate == null)) {
+            this.onEndDeleteReportHistorySnapshotDelegate = new System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate(this.OnEndDeleteReportHistorySnapshot);
         }
-        if ((this.ty == null)) {
-            this.ty = new System.Threading.SendOrPostCallback(this.OnDeleteReportHistorySnapshotCompleted);
+        if ((this.onDeleteReportHistorySnapshotCompletedDelegate == null)) {
+            this.onDeleteReportHistorySnapshotCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnDeleteReportHistorySnapshotCompleted);
         }
-        base.InvokeAsync(this.tw, new object[] {
+        base.InvokeAsync(this.onBeginDeleteReportHistorySnapshotDelegate, new object[] {
                     BatchHeader,
                     Report,
-                    HistoryID}, this.tx, this.ty, userState);
+                    HistoryID}, this.onEndDeleteReportHistorySnapshotDelegate, this.onDeleteReportHistorySnapshotCompletedDelegate, userState);
     }
     
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -526,19 +526,19 @@ namespace C1.Win.ImportServices.ReportingService4 {
     /// <remarks/>
     public void FindItemsAsync(string Folder, BooleanOperatorEnum BooleanOperator, SearchCondition[] Conditions, object userState)
     {
-        if ((this.tz == null)) {
-            this.tz = new System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate(this.OnBeginFindItems);
+        if ((this.onBeginFindItemsDelegate == null)) {
+            this.onBeginFindItemsDelegate = new System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate(this.OnBeginFindItems);
         }
-        if ((this.ua == null)) {
-            this.ua = new System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate(this.OnEndFindItems);
+        if ((this.onEndFindItemsDelegate == null)) {
+            this.onEndFindItemsDelegate = new System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate(this.OnEndFindItems);
         }
-        if ((this.ub == null)) {
-            this.ub = new System.Threading.SendOrPostCallback(this.OnFindItemsCompleted);
+        if ((this.onFindItemsCompletedDelegate == null)) {
+            this.onFindItemsCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnFindItemsCompleted);
         }
-        base.InvokeAsync(this.tz, new object[] {
+        base.InvokeAsync(this.onBeginFindItemsDelegate, new object[] {
                     Folder,
                     BooleanOperator,
-                    Conditions}, this.ua, this.ub, userState);
+                    Conditions}, this.onEndFindItemsDelegate, this.onFindItemsCompletedDelegate, userState);
     }
     
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -623,19 +623,19 @@ namespace C1.Win.ImportServices.ReportingService4 {
     /// <remarks/>
     public void CreateScheduleAsync(BatchHeader BatchHeader, string Name, ScheduleDefinition ScheduleDefinition, object userState)
     {
-        if ((this.uc == null)) {
-            this.uc = new System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate(this.OnBeginCreateSchedule);
+        if ((this.onBeginCreateScheduleDelegate == null)) {
+            this.onBeginCreateScheduleDelegate = new System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate(this.OnBeginCreateSchedule);
         }
-        if ((this.ud == null)) {
-            this.ud = new System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate(this.OnEndCreateSchedule);
+        if ((this.onEndCreateScheduleDelegate == null)) {
+            this.onEndCreateScheduleDelegate = new System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate(this.OnEndCreateSchedule);
         }
-        if ((this.ue == null)) {
-            this.ue = new System.Threading.SendOrPostCallback(this.OnCreateScheduleCompleted);
+        if ((this.onCreateScheduleCompletedDelegate == null)) {
+            this.onCreateScheduleCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnCreateScheduleCompleted);
         }
-        base.InvokeAsync(this.uc, new object[] {
+        base.InvokeAsync(this.onBeginCreateScheduleDelegate, new object[] {
                     BatchHeader,
                     Name,
-                    ScheduleDefinition}, this.ud, this.ue, userState);
+                    ScheduleDefinition}, this.onEndCreateScheduleDelegate, this.onCreateScheduleCompletedDelegate, userState);
     }
     
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]

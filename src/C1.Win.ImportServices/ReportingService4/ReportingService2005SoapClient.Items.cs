@@ -2,18 +2,18 @@ namespace C1.Win.ImportServices.ReportingService4 {
     public partial class ReportingService2005SoapClient : System.ServiceModel.ClientBase<ReportingService2005Soap>, ReportingService2005Soap {
         
         public void DeleteItemAsync(BatchHeader BatchHeader, string Item, object userState) {
-            if ((this.DeleteItemOperationCompleted == null)) {
-                this.DeleteItemOperationCompleted = new System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate(this.OnBeginDeleteItem);
+            if ((this.onBeginDeleteItemDelegate == null)) {
+                this.onBeginDeleteItemDelegate = new System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate(this.OnBeginDeleteItem);
             }
-            if ((this.EndDeleteItemOperationDelegate == null)) {
-                this.EndDeleteItemOperationDelegate = new System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate(this.OnEndDeleteItem);
+            if ((this.onEndDeleteItemDelegate == null)) {
+                this.onEndDeleteItemDelegate = new System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate(this.OnEndDeleteItem);
             }
             if ((this.onDeleteItemCompletedDelegate == null)) {
                 this.onDeleteItemCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnDeleteItemCompleted);
             }
-            base.InvokeAsync(this.DeleteItemOperationCompleted, new object[] {
+            base.InvokeAsync(this.onBeginDeleteItemDelegate, new object[] {
                         BatchHeader,
-                        Item}, this.EndDeleteItemOperationDelegate, this.onDeleteItemCompletedDelegate, userState);
+                        Item}, this.onEndDeleteItemDelegate, this.onDeleteItemCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -77,19 +77,19 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
         
         public void MoveItemAsync(BatchHeader BatchHeader, string Item, string Target, object userState) {
-            if ((this.MoveItemOperationCompleted == null)) {
-                this.MoveItemOperationCompleted = new System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate(this.OnBeginMoveItem);
+            if ((this.onBeginMoveItemDelegate == null)) {
+                this.onBeginMoveItemDelegate = new System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate(this.OnBeginMoveItem);
             }
-            if ((this.EndMoveItemOperationDelegate == null)) {
-                this.EndMoveItemOperationDelegate = new System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate(this.OnEndMoveItem);
+            if ((this.onEndMoveItemDelegate == null)) {
+                this.onEndMoveItemDelegate = new System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate(this.OnEndMoveItem);
             }
             if ((this.onMoveItemCompletedDelegate == null)) {
                 this.onMoveItemCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnMoveItemCompleted);
             }
-            base.InvokeAsync(this.MoveItemOperationCompleted, new object[] {
+            base.InvokeAsync(this.onBeginMoveItemDelegate, new object[] {
                         BatchHeader,
                         Item,
-                        Target}, this.EndMoveItemOperationDelegate, this.onMoveItemCompletedDelegate, userState);
+                        Target}, this.onEndMoveItemDelegate, this.onMoveItemCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -157,18 +157,18 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
         
         public void ListChildrenAsync(string Item, bool Recursive, object userState) {
-            if ((this.ListChildrenOperationCompleted == null)) {
-                this.ListChildrenOperationCompleted = new System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate(this.OnBeginListChildren);
+            if ((this.onBeginListChildrenDelegate == null)) {
+                this.onBeginListChildrenDelegate = new System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate(this.OnBeginListChildren);
             }
-            if ((this.EndListChildrenOperationDelegate == null)) {
-                this.EndListChildrenOperationDelegate = new System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate(this.OnEndListChildren);
+            if ((this.onEndListChildrenDelegate == null)) {
+                this.onEndListChildrenDelegate = new System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate(this.OnEndListChildren);
             }
             if ((this.onListChildrenCompletedDelegate == null)) {
                 this.onListChildrenCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnListChildrenCompleted);
             }
-            base.InvokeAsync(this.ListChildrenOperationCompleted, new object[] {
+            base.InvokeAsync(this.onBeginListChildrenDelegate, new object[] {
                         Item,
-                        Recursive}, this.EndListChildrenOperationDelegate, this.onListChildrenCompletedDelegate, userState);
+                        Recursive}, this.onEndListChildrenDelegate, this.onListChildrenCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -233,17 +233,17 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
         
         public void ListDependentItemsAsync(string Item, object userState) {
-            if ((this.ListDependentItemsOperationCompleted == null)) {
-                this.ListDependentItemsOperationCompleted = new System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate(this.OnBeginListDependentItems);
+            if ((this.onBeginListDependentItemsDelegate == null)) {
+                this.onBeginListDependentItemsDelegate = new System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate(this.OnBeginListDependentItems);
             }
-            if ((this.EndListDependentItemsOperationDelegate == null)) {
-                this.EndListDependentItemsOperationDelegate = new System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate(this.OnEndListDependentItems);
+            if ((this.onEndListDependentItemsDelegate == null)) {
+                this.onEndListDependentItemsDelegate = new System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate(this.OnEndListDependentItems);
             }
             if ((this.onListDependentItemsCompletedDelegate == null)) {
                 this.onListDependentItemsCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnListDependentItemsCompleted);
             }
-            base.InvokeAsync(this.ListDependentItemsOperationCompleted, new object[] {
-                        Item}, this.EndListDependentItemsOperationDelegate, this.onListDependentItemsCompletedDelegate, userState);
+            base.InvokeAsync(this.onBeginListDependentItemsDelegate, new object[] {
+                        Item}, this.onEndListDependentItemsDelegate, this.onListDependentItemsCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -314,19 +314,19 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
         
         public void GetPropertiesAsync(ItemNamespaceHeader ItemNamespaceHeader, string Item, Property[] Properties, object userState) {
-            if ((this.GetPropertiesOperationCompleted == null)) {
-                this.GetPropertiesOperationCompleted = new System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate(this.OnBeginGetProperties);
+            if ((this.onBeginGetPropertiesDelegate == null)) {
+                this.onBeginGetPropertiesDelegate = new System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate(this.OnBeginGetProperties);
             }
-            if ((this.EndGetPropertiesOperationDelegate == null)) {
-                this.EndGetPropertiesOperationDelegate = new System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate(this.OnEndGetProperties);
+            if ((this.onEndGetPropertiesDelegate == null)) {
+                this.onEndGetPropertiesDelegate = new System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate(this.OnEndGetProperties);
             }
             if ((this.onGetPropertiesCompletedDelegate == null)) {
                 this.onGetPropertiesCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetPropertiesCompleted);
             }
-            base.InvokeAsync(this.GetPropertiesOperationCompleted, new object[] {
+            base.InvokeAsync(this.onBeginGetPropertiesDelegate, new object[] {
                         ItemNamespaceHeader,
                         Item,
-                        Properties}, this.EndGetPropertiesOperationDelegate, this.onGetPropertiesCompletedDelegate, userState);
+                        Properties}, this.onEndGetPropertiesDelegate, this.onGetPropertiesCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -390,19 +390,19 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
         
         public void SetPropertiesAsync(BatchHeader BatchHeader, string Item, Property[] Properties, object userState) {
-            if ((this.SetPropertiesOperationCompleted == null)) {
-                this.SetPropertiesOperationCompleted = new System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate(this.OnBeginSetProperties);
+            if ((this.onBeginSetPropertiesDelegate == null)) {
+                this.onBeginSetPropertiesDelegate = new System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate(this.OnBeginSetProperties);
             }
-            if ((this.EndSetPropertiesOperationDelegate == null)) {
-                this.EndSetPropertiesOperationDelegate = new System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate(this.OnEndSetProperties);
+            if ((this.onEndSetPropertiesDelegate == null)) {
+                this.onEndSetPropertiesDelegate = new System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate(this.OnEndSetProperties);
             }
             if ((this.onSetPropertiesCompletedDelegate == null)) {
                 this.onSetPropertiesCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSetPropertiesCompleted);
             }
-            base.InvokeAsync(this.SetPropertiesOperationCompleted, new object[] {
+            base.InvokeAsync(this.onBeginSetPropertiesDelegate, new object[] {
                         BatchHeader,
                         Item,
-                        Properties}, this.EndSetPropertiesOperationDelegate, this.onSetPropertiesCompletedDelegate, userState);
+                        Properties}, this.onEndSetPropertiesDelegate, this.onSetPropertiesCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -467,17 +467,17 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
         
         public void GetItemTypeAsync(string Item, object userState) {
-            if ((this.GetItemTypeOperationCompleted == null)) {
-                this.GetItemTypeOperationCompleted = new System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate(this.OnBeginGetItemType);
+            if ((this.onBeginGetItemTypeDelegate == null)) {
+                this.onBeginGetItemTypeDelegate = new System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate(this.OnBeginGetItemType);
             }
-            if ((this.EndGetItemTypeOperationDelegate == null)) {
-                this.EndGetItemTypeOperationDelegate = new System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate(this.OnEndGetItemType);
+            if ((this.onEndGetItemTypeDelegate == null)) {
+                this.onEndGetItemTypeDelegate = new System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate(this.OnEndGetItemType);
             }
             if ((this.onGetItemTypeCompletedDelegate == null)) {
                 this.onGetItemTypeCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetItemTypeCompleted);
             }
-            base.InvokeAsync(this.GetItemTypeOperationCompleted, new object[] {
-                        Item}, this.EndGetItemTypeOperationDelegate, this.onGetItemTypeCompletedDelegate, userState);
+            base.InvokeAsync(this.onBeginGetItemTypeDelegate, new object[] {
+                        Item}, this.onEndGetItemTypeDelegate, this.onGetItemTypeCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -544,20 +544,20 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
         
         public void CreateFolderAsync(BatchHeader BatchHeader, string Folder, string Parent, Property[] Properties, object userState) {
-            if ((this.CreateFolderOperationCompleted == null)) {
-                this.CreateFolderOperationCompleted = new System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate(this.OnBeginCreateFolder);
+            if ((this.onBeginCreateFolderDelegate == null)) {
+                this.onBeginCreateFolderDelegate = new System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate(this.OnBeginCreateFolder);
             }
-            if ((this.EndCreateFolderOperationDelegate == null)) {
-                this.EndCreateFolderOperationDelegate = new System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate(this.OnEndCreateFolder);
+            if ((this.onEndCreateFolderDelegate == null)) {
+                this.onEndCreateFolderDelegate = new System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate(this.OnEndCreateFolder);
             }
             if ((this.onCreateFolderCompletedDelegate == null)) {
                 this.onCreateFolderCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnCreateFolderCompleted);
             }
-            base.InvokeAsync(this.CreateFolderOperationCompleted, new object[] {
+            base.InvokeAsync(this.onBeginCreateFolderDelegate, new object[] {
                         BatchHeader,
                         Folder,
                         Parent,
-                        Properties}, this.EndCreateFolderOperationDelegate, this.onCreateFolderCompletedDelegate, userState);
+                        Properties}, this.onEndCreateFolderDelegate, this.onCreateFolderCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]

@@ -3,19 +3,19 @@ namespace C1.Win.ImportServices.ReportingService4 {
     public partial class ReportingService2005SoapClient : System.ServiceModel.ClientBase<ReportingService4.ReportingService2005Soap>, ReportingService4.ReportingService2005Soap {
 
         public void SetReportParametersAsync(ReportingService4.BatchHeader BatchHeader, string Report, ReportingService4.ReportParameter[] Parameters, object userState) {
-            if ((this.SetReportParametersOperationCompleted == null)) {
-                this.SetReportParametersOperationCompleted = new System.ServiceModel.ClientBase<ReportingService4.ReportingService2005Soap>.BeginOperationDelegate(this.OnBeginSetReportParameters);
+            if ((this.onBeginSetReportParametersDelegate == null)) {
+                this.onBeginSetReportParametersDelegate = new System.ServiceModel.ClientBase<ReportingService4.ReportingService2005Soap>.BeginOperationDelegate(this.OnBeginSetReportParameters);
             }
-            if ((this.EndSetReportParametersOperationDelegate == null)) {
-                this.EndSetReportParametersOperationDelegate = new System.ServiceModel.ClientBase<ReportingService4.ReportingService2005Soap>.EndOperationDelegate(this.OnEndSetReportParameters);
+            if ((this.onEndSetReportParametersDelegate == null)) {
+                this.onEndSetReportParametersDelegate = new System.ServiceModel.ClientBase<ReportingService4.ReportingService2005Soap>.EndOperationDelegate(this.OnEndSetReportParameters);
             }
-            if ((this.onSetReportParametersCompleted == null)) {
-                this.onSetReportParametersCompleted = new System.Threading.SendOrPostCallback(this.OnSetReportParametersCompleted);
+            if ((this.onSetReportParametersCompletedDelegate == null)) {
+                this.onSetReportParametersCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSetReportParametersCompleted);
             }
-            base.InvokeAsync(this.SetReportParametersOperationCompleted, new object[] {
+            base.InvokeAsync(this.onBeginSetReportParametersDelegate, new object[] {
                         BatchHeader,
                         Report,
-                        Parameters}, this.EndSetReportParametersOperationDelegate, this.onSetReportParametersCompleted, userState);
+                        Parameters}, this.onEndSetReportParametersDelegate, this.onSetReportParametersCompletedDelegate, userState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -73,7 +73,7 @@ namespace C1.Win.ImportServices.ReportingService4 {
             return retVal.ServerInfoHeader;
         }
 
-        private System.IAsyncResult OnBegincreateLinkedReport(object[] inValues, System.AsyncCallback callback, object asyncState)
+        private System.IAsyncResult OnBeginCreateLinkedReport(object[] inValues, System.AsyncCallback callback, object asyncState)
         {
             ReportingService4.BatchHeader BatchHeader = ((ReportingService4.BatchHeader)(inValues[0]));
             string Report = ((string)(inValues[1]));
@@ -83,14 +83,14 @@ namespace C1.Win.ImportServices.ReportingService4 {
             return this.BeginCreateLinkedReport(BatchHeader, Report, Parent, Link, Properties, callback, asyncState);
         }
         
-        private object[] OnEndcreateLinkedReport(System.IAsyncResult result)
+        private object[] OnEndCreateLinkedReport(System.IAsyncResult result)
         {
             ReportingService4.ServerInfoHeader retVal = this.EndCreateLinkedReport(result);
             return new object[] {
                     retVal};
         }
         
-        private void OncreateLinkedReportCompleted(object state) {
+        private void OnCreateLinkedReportCompleted(object state) {
             if ((this.CreateLinkedReportCompleted != null)) {
                 System.ServiceModel.ClientBase<ReportingService4.ReportingService2005Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ReportingService4.ReportingService2005Soap>.InvokeAsyncCompletedEventArgs)(state));
                 this.CreateLinkedReportCompleted(this, new ReportingService4.CreateLinkedReportCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
@@ -102,21 +102,21 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
         
         public void CreateLinkedReportAsync(ReportingService4.BatchHeader BatchHeader, string Report, string Parent, string Link, ReportingService4.Property[] Properties, object userState) {
-            if ((this.OncreateLinkedReportOperationCompleted == null)) {
-                this.OncreateLinkedReportOperationCompleted = new System.ServiceModel.ClientBase<ReportingService4.ReportingService2005Soap>.BeginOperationDelegate(this.OnBegincreateLinkedReport);
+            if ((this.onBeginCreateLinkedReportDelegate == null)) {
+                this.onBeginCreateLinkedReportDelegate = new System.ServiceModel.ClientBase<ReportingService4.ReportingService2005Soap>.BeginOperationDelegate(this.OnBeginCreateLinkedReport);
             }
-            if ((this.EndOncreateLinkedReportOperationDelegate == null)) {
-                this.EndOncreateLinkedReportOperationDelegate = new System.ServiceModel.ClientBase<ReportingService4.ReportingService2005Soap>.EndOperationDelegate(this.OnEndcreateLinkedReport);
+            if ((this.onEndCreateLinkedReportDelegate == null)) {
+                this.onEndCreateLinkedReportDelegate = new System.ServiceModel.ClientBase<ReportingService4.ReportingService2005Soap>.EndOperationDelegate(this.OnEndCreateLinkedReport);
             }
-            if ((this.onCreateLinkedReportCompleted == null)) {
-                this.onCreateLinkedReportCompleted = new System.Threading.SendOrPostCallback(this.OncreateLinkedReportCompleted);
+            if ((this.onCreateLinkedReportCompletedDelegate == null)) {
+                this.onCreateLinkedReportCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnCreateLinkedReportCompleted);
             }
-            base.InvokeAsync(this.OncreateLinkedReportOperationCompleted, new object[] {
+            base.InvokeAsync(this.onBeginCreateLinkedReportDelegate, new object[] {
                         BatchHeader,
                         Report,
                         Parent,
                         Link,
-                        Properties}, this.EndOncreateLinkedReportOperationDelegate, this.onCreateLinkedReportCompleted, userState);
+                        Properties}, this.onEndCreateLinkedReportDelegate, this.onCreateLinkedReportCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -156,12 +156,12 @@ namespace C1.Win.ImportServices.ReportingService4 {
             return retVal.ServerInfoHeader;
         }
         
-        private System.IAsyncResult OnBegingetReportLink(object[] inValues, System.AsyncCallback callback, object asyncState) {
+        private System.IAsyncResult OnBeginGetReportLink(object[] inValues, System.AsyncCallback callback, object asyncState) {
             string Report = ((string)(inValues[0]));
             return this.BeginGetReportLink(Report, callback, asyncState);
         }
         
-        private object[] OnEndgetReportLink(System.IAsyncResult result) {
+        private object[] OnEndGetReportLink(System.IAsyncResult result) {
             string Link = base.GetDefaultValueForInitialization<string>();
             ReportingService4.ServerInfoHeader retVal = this.EndGetReportLink(result, out Link);
             return new object[] {
@@ -169,7 +169,7 @@ namespace C1.Win.ImportServices.ReportingService4 {
                     retVal};
         }
         
-        private void OngetReportLinkCompleted(object state) {
+        private void OnGetReportLinkCompleted(object state) {
             if ((this.GetReportLinkCompleted != null)) {
                 System.ServiceModel.ClientBase<ReportingService4.ReportingService2005Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ReportingService4.ReportingService2005Soap>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetReportLinkCompleted(this, new ReportingService4.GetReportLinkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
@@ -181,17 +181,17 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
         
         public void GetReportLinkAsync(string Report, object userState) {
-            if ((this.GetReportLinkOperationCompleted == null)) {
-                this.GetReportLinkOperationCompleted = new System.ServiceModel.ClientBase<ReportingService4.ReportingService2005Soap>.BeginOperationDelegate(this.OnBegingetReportLink);
+            if ((this.onBeginGetReportLinkDelegate == null)) {
+                this.onBeginGetReportLinkDelegate = new System.ServiceModel.ClientBase<ReportingService4.ReportingService2005Soap>.BeginOperationDelegate(this.OnBeginGetReportLink);
             }
-            if ((this.EndGetReportLinkOperationDelegate == null)) {
-                this.EndGetReportLinkOperationDelegate = new System.ServiceModel.ClientBase<ReportingService4.ReportingService2005Soap>.EndOperationDelegate(this.OnEndgetReportLink);
+            if ((this.onEndGetReportLinkDelegate == null)) {
+                this.onEndGetReportLinkDelegate = new System.ServiceModel.ClientBase<ReportingService4.ReportingService2005Soap>.EndOperationDelegate(this.OnEndGetReportLink);
             }
-            if ((this.onGetReportLinkCompleted == null)) {
-                this.onGetReportLinkCompleted = new System.Threading.SendOrPostCallback(this.OngetReportLinkCompleted);
+            if ((this.onGetReportLinkCompletedDelegate == null)) {
+                this.onGetReportLinkCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetReportLinkCompleted);
             }
-            base.InvokeAsync(this.GetReportLinkOperationCompleted, new object[] {
-                        Report}, this.EndGetReportLinkOperationDelegate, this.onGetReportLinkCompleted, userState);
+            base.InvokeAsync(this.onBeginGetReportLinkDelegate, new object[] {
+                        Report}, this.onEndGetReportLinkDelegate, this.onGetReportLinkCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -233,7 +233,7 @@ namespace C1.Win.ImportServices.ReportingService4 {
             return retVal.ServerInfoHeader;
         }
         
-        private System.IAsyncResult OnBeginsetReportLink(object[] inValues, System.AsyncCallback callback, object asyncState)
+        private System.IAsyncResult OnBeginSetReportLink(object[] inValues, System.AsyncCallback callback, object asyncState)
         {
             ReportingService4.BatchHeader BatchHeader = ((ReportingService4.BatchHeader)(inValues[0]));
             string Report = ((string)(inValues[1]));
@@ -241,13 +241,13 @@ namespace C1.Win.ImportServices.ReportingService4 {
             return this.BeginSetReportLink(BatchHeader, Report, Link, callback, asyncState);
         }
         
-        private object[] OnEndsetReportLink(System.IAsyncResult result) {
+        private object[] OnEndSetReportLink(System.IAsyncResult result) {
             ReportingService4.ServerInfoHeader retVal = this.EndSetReportLink(result);
             return new object[] {
                     retVal};
         }
         
-        private void OnsetReportLinkCompleted(object state) {
+        private void OnSetReportLinkCompleted(object state) {
             if ((this.SetReportLinkCompleted != null)) {
                 System.ServiceModel.ClientBase<ReportingService4.ReportingService2005Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ReportingService4.ReportingService2005Soap>.InvokeAsyncCompletedEventArgs)(state));
                 this.SetReportLinkCompleted(this, new ReportingService4.SetReportLinkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
@@ -259,19 +259,19 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
         
         public void SetReportLinkAsync(ReportingService4.BatchHeader BatchHeader, string Report, string Link, object userState) {
-            if ((this.SetReportLinkOperationCompleted == null)) {
-                this.SetReportLinkOperationCompleted = new System.ServiceModel.ClientBase<ReportingService4.ReportingService2005Soap>.BeginOperationDelegate(this.OnBeginsetReportLink);
+            if ((this.onBeginSetReportLinkDelegate == null)) {
+                this.onBeginSetReportLinkDelegate = new System.ServiceModel.ClientBase<ReportingService4.ReportingService2005Soap>.BeginOperationDelegate(this.OnBeginSetReportLink);
             }
-            if ((this.EndSetReportLinkOperationDelegate == null)) {
-                this.EndSetReportLinkOperationDelegate = new System.ServiceModel.ClientBase<ReportingService4.ReportingService2005Soap>.EndOperationDelegate(this.OnEndsetReportLink);
+            if ((this.onEndSetReportLinkDelegate == null)) {
+                this.onEndSetReportLinkDelegate = new System.ServiceModel.ClientBase<ReportingService4.ReportingService2005Soap>.EndOperationDelegate(this.OnEndSetReportLink);
             }
-            if ((this.onSetReportLinkCompleted == null)) {
-                this.onSetReportLinkCompleted = new System.Threading.SendOrPostCallback(this.OnsetReportLinkCompleted);
+            if ((this.onSetReportLinkCompletedDelegate == null)) {
+                this.onSetReportLinkCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSetReportLinkCompleted);
             }
-            base.InvokeAsync(this.SetReportLinkOperationCompleted, new object[] {
+            base.InvokeAsync(this.onBeginSetReportLinkDelegate, new object[] {
                         BatchHeader,
                         Report,
-                        Link}, this.EndSetReportLinkOperationDelegate, this.onSetReportLinkCompleted, userState);
+                        Link}, this.onEndSetReportLinkDelegate, this.onSetReportLinkCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -315,14 +315,14 @@ namespace C1.Win.ImportServices.ReportingService4 {
             return retVal.ServerInfoHeader;
         }
         
-        private System.IAsyncResult OnBegingetRenderResource(object[] inValues, System.AsyncCallback callback, object asyncState)
+        private System.IAsyncResult OnBeginGetRenderResource(object[] inValues, System.AsyncCallback callback, object asyncState)
         {
             string Format = ((string)(inValues[0]));
             string DeviceInfo = ((string)(inValues[1]));
             return this.BeginGetRenderResource(Format, DeviceInfo, callback, asyncState);
         }
         
-        private object[] OnEndgetRenderResource(System.IAsyncResult result)
+        private object[] OnEndGetRenderResource(System.IAsyncResult result)
         {
             byte[] Result = base.GetDefaultValueForInitialization<byte[]>();
             string MimeType = base.GetDefaultValueForInitialization<string>();
@@ -333,7 +333,7 @@ namespace C1.Win.ImportServices.ReportingService4 {
                     retVal};
         }
         
-        private void OngetRenderResourceCompleted(object state) {
+        private void OnGetRenderResourceCompleted(object state) {
             if ((this.GetRenderResourceCompleted != null)) {
                 System.ServiceModel.ClientBase<ReportingService4.ReportingService2005Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ReportingService4.ReportingService2005Soap>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetRenderResourceCompleted(this, new ReportingService4.GetRenderResourceCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
@@ -345,18 +345,18 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
         
         public void GetRenderResourceAsync(string Format, string DeviceInfo, object userState) {
-            if ((this.renderReportOperationCompleted == null)) {
-                this.renderReportOperationCompleted = new System.ServiceModel.ClientBase<ReportingService4.ReportingService2005Soap>.BeginOperationDelegate(this.OnBegingetRenderResource);
+            if ((this.onBeginGetRenderResourceDelegate == null)) {
+                this.onBeginGetRenderResourceDelegate = new System.ServiceModel.ClientBase<ReportingService4.ReportingService2005Soap>.BeginOperationDelegate(this.OnBeginGetRenderResource);
             }
-            if ((this.EndrenderReportOperationDelegate == null)) {
-                this.EndrenderReportOperationDelegate = new System.ServiceModel.ClientBase<ReportingService4.ReportingService2005Soap>.EndOperationDelegate(this.OnEndgetRenderResource);
+            if ((this.onEndGetRenderResourceDelegate == null)) {
+                this.onEndGetRenderResourceDelegate = new System.ServiceModel.ClientBase<ReportingService4.ReportingService2005Soap>.EndOperationDelegate(this.OnEndGetRenderResource);
             }
-            if ((this.onRenderReportCompleted == null)) {
-                this.onRenderReportCompleted = new System.Threading.SendOrPostCallback(this.OngetRenderResourceCompleted);
+            if ((this.onGetRenderResourceCompletedDelegate == null)) {
+                this.onGetRenderResourceCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetRenderResourceCompleted);
             }
-            base.InvokeAsync(this.renderReportOperationCompleted, new object[] {
+            base.InvokeAsync(this.onBeginGetRenderResourceDelegate, new object[] {
                         Format,
-                        DeviceInfo}, this.EndrenderReportOperationDelegate, this.onRenderReportCompleted, userState);
+                        DeviceInfo}, this.onEndGetRenderResourceDelegate, this.onGetRenderResourceCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -400,7 +400,7 @@ namespace C1.Win.ImportServices.ReportingService4 {
             return retVal.ServerInfoHeader;
         }
         
-        private System.IAsyncResult OnBeginsetExecutionOptions(object[] inValues, System.AsyncCallback callback, object asyncState)
+        private System.IAsyncResult OnBeginSetExecutionOptions(object[] inValues, System.AsyncCallback callback, object asyncState)
         {
             ReportingService4.BatchHeader BatchHeader = ((ReportingService4.BatchHeader)(inValues[0]));
             string Report = ((string)(inValues[1]));
@@ -409,14 +409,14 @@ namespace C1.Win.ImportServices.ReportingService4 {
             return this.BeginSetExecutionOptions(BatchHeader, Report, ExecutionSetting, Item, callback, asyncState);
         }
         
-        private object[] OnEndsetExecutionOptions(System.IAsyncResult result)
+        private object[] OnEndSetExecutionOptions(System.IAsyncResult result)
         {
             ReportingService4.ServerInfoHeader retVal = this.EndSetExecutionOptions(result);
             return new object[] {
                     retVal};
         }
         
-        private void OnsetExecutionOptionsCompleted(object state) {
+        private void OnSetExecutionOptionsCompleted(object state) {
             if ((this.SetExecutionOptionsCompleted != null)) {
                 System.ServiceModel.ClientBase<ReportingService4.ReportingService2005Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ReportingService4.ReportingService2005Soap>.InvokeAsyncCompletedEventArgs)(state));
                 this.SetExecutionOptionsCompleted(this, new ReportingService4.SetExecutionOptionsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
@@ -428,20 +428,20 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
         
         public void SetExecutionOptionsAsync(ReportingService4.BatchHeader BatchHeader, string Report, ReportingService4.ExecutionSettingEnum ExecutionSetting, ReportingService4.ScheduleDefinitionOrReference Item, object userState) {
-            if ((this.SetExecutionOptionsOperationCompleted == null)) {
-                this.SetExecutionOptionsOperationCompleted = new System.ServiceModel.ClientBase<ReportingService4.ReportingService2005Soap>.BeginOperationDelegate(this.OnBeginsetExecutionOptions);
+            if ((this.onBeginSetExecutionOptionsDelegate == null)) {
+                this.onBeginSetExecutionOptionsDelegate = new System.ServiceModel.ClientBase<ReportingService4.ReportingService2005Soap>.BeginOperationDelegate(this.OnBeginSetExecutionOptions);
             }
-            if ((this.EndSetExecutionOptionsOperationDelegate == null)) {
-                this.EndSetExecutionOptionsOperationDelegate = new System.ServiceModel.ClientBase<ReportingService4.ReportingService2005Soap>.EndOperationDelegate(this.OnEndsetExecutionOptions);
+            if ((this.onEndSetExecutionOptionsDelegate == null)) {
+                this.onEndSetExecutionOptionsDelegate = new System.ServiceModel.ClientBase<ReportingService4.ReportingService2005Soap>.EndOperationDelegate(this.OnEndSetExecutionOptions);
             }
-            if ((this.onSetExecutionOptionsCompleted == null)) {
-                this.onSetExecutionOptionsCompleted = new System.Threading.SendOrPostCallback(this.OnsetExecutionOptionsCompleted);
+            if ((this.onSetExecutionOptionsCompletedDelegate == null)) {
+                this.onSetExecutionOptionsCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSetExecutionOptionsCompleted);
             }
-            base.InvokeAsync(this.SetExecutionOptionsOperationCompleted, new object[] {
+            base.InvokeAsync(this.onBeginSetExecutionOptionsDelegate, new object[] {
                         BatchHeader,
                         Report,
                         ExecutionSetting,
-                        Item}, this.EndSetExecutionOptionsOperationDelegate, this.onSetExecutionOptionsCompleted, userState);
+                        Item}, this.onEndSetExecutionOptionsDelegate, this.onSetExecutionOptionsCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -483,13 +483,13 @@ namespace C1.Win.ImportServices.ReportingService4 {
             return retVal.ServerInfoHeader;
         }
         
-        private System.IAsyncResult OnBegingetExecutionOptions(object[] inValues, System.AsyncCallback callback, object asyncState)
+        private System.IAsyncResult OnBeginGetExecutionOptions(object[] inValues, System.AsyncCallback callback, object asyncState)
         {
             string Report = ((string)(inValues[0]));
             return this.BeginGetExecutionOptions(Report, callback, asyncState);
         }
         
-        private object[] OnEndgetExecutionOptions(System.IAsyncResult result) {
+        private object[] OnEndGetExecutionOptions(System.IAsyncResult result) {
             ReportingService4.ExecutionSettingEnum ExecutionSetting = base.GetDefaultValueForInitialization<ReportingService4.ExecutionSettingEnum>();
             ReportingService4.ScheduleDefinitionOrReference Item = base.GetDefaultValueForInitialization<ReportingService4.ScheduleDefinitionOrReference>();
             ReportingService4.ServerInfoHeader retVal = this.EndGetExecutionOptions(result, out ExecutionSetting, out Item);
@@ -499,7 +499,7 @@ namespace C1.Win.ImportServices.ReportingService4 {
                     retVal};
         }
         
-        private void OngetExecutionOptionsCompleted(object state) {
+        private void OnGetExecutionOptionsCompleted(object state) {
             if ((this.GetExecutionOptionsCompleted != null)) {
                 System.ServiceModel.ClientBase<ReportingService4.ReportingService2005Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ReportingService4.ReportingService2005Soap>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetExecutionOptionsCompleted(this, new ReportingService4.GetExecutionOptionsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
@@ -511,17 +511,17 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
         
         public void GetExecutionOptionsAsync(string Report, object userState) {
-            if ((this.GetExecutionOptionsOperationCompleted == null)) {
-                this.GetExecutionOptionsOperationCompleted = new System.ServiceModel.ClientBase<ReportingService4.ReportingService2005Soap>.BeginOperationDelegate(this.OnBegingetExecutionOptions);
+            if ((this.onBeginGetExecutionOptionsDelegate == null)) {
+                this.onBeginGetExecutionOptionsDelegate = new System.ServiceModel.ClientBase<ReportingService4.ReportingService2005Soap>.BeginOperationDelegate(this.OnBeginGetExecutionOptions);
             }
-            if ((this.EndGetExecutionOptionsOperationDelegate == null)) {
-                this.EndGetExecutionOptionsOperationDelegate = new System.ServiceModel.ClientBase<ReportingService4.ReportingService2005Soap>.EndOperationDelegate(this.OnEndgetExecutionOptions);
+            if ((this.onEndGetExecutionOptionsDelegate == null)) {
+                this.onEndGetExecutionOptionsDelegate = new System.ServiceModel.ClientBase<ReportingService4.ReportingService2005Soap>.EndOperationDelegate(this.OnEndGetExecutionOptions);
             }
-            if ((this.onGetExecutionOptionsCompleted == null)) {
-                this.onGetExecutionOptionsCompleted = new System.Threading.SendOrPostCallback(this.OngetExecutionOptionsCompleted);
+            if ((this.onGetExecutionOptionsCompletedDelegate == null)) {
+                this.onGetExecutionOptionsCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetExecutionOptionsCompleted);
             }
-            base.InvokeAsync(this.GetExecutionOptionsOperationCompleted, new object[] {
-                        Report}, this.EndGetExecutionOptionsOperationDelegate, this.onGetExecutionOptionsCompleted, userState);
+            base.InvokeAsync(this.onBeginGetExecutionOptionsDelegate, new object[] {
+                        Report}, this.onEndGetExecutionOptionsDelegate, this.onGetExecutionOptionsCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -574,7 +574,7 @@ namespace C1.Win.ImportServices.ReportingService4 {
             return retVal.ServerInfoHeader;
         }
         
-        private System.IAsyncResult OnBeginsetCacheOptions(object[] inValues, System.AsyncCallback callback, object asyncState)
+        private System.IAsyncResult OnBeginSetCacheOptions(object[] inValues, System.AsyncCallback callback, object asyncState)
         {
             ReportingService4.BatchHeader BatchHeader = ((ReportingService4.BatchHeader)(inValues[0]));
             string Report = ((string)(inValues[1]));
@@ -583,13 +583,13 @@ namespace C1.Win.ImportServices.ReportingService4 {
             return this.BeginSetCacheOptions(BatchHeader, Report, CacheReport, Item, callback, asyncState);
         }
         
-        private object[] OnEndsetCacheOptions(System.IAsyncResult result) {
+        private object[] OnEndSetCacheOptions(System.IAsyncResult result) {
             ReportingService4.ServerInfoHeader retVal = this.EndSetCacheOptions(result);
             return new object[] {
                     retVal};
         }
         
-        private void OnsetCacheOptionsCompleted(object state) {
+        private void OnSetCacheOptionsCompleted(object state) {
             if ((this.SetCacheOptionsCompleted != null)) {
                 System.ServiceModel.ClientBase<ReportingService4.ReportingService2005Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ReportingService4.ReportingService2005Soap>.InvokeAsyncCompletedEventArgs)(state));
                 this.SetCacheOptionsCompleted(this, new ReportingService4.SetCacheOptionsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
@@ -601,20 +601,20 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
         
         public void SetCacheOptionsAsync(ReportingService4.BatchHeader BatchHeader, string Report, bool CacheReport, ReportingService4.ExpirationDefinition Item, object userState) {
-            if ((this.SetCacheOptionsOperationCompleted == null)) {
-                this.SetCacheOptionsOperationCompleted = new System.ServiceModel.ClientBase<ReportingService4.ReportingService2005Soap>.BeginOperationDelegate(this.OnBeginsetCacheOptions);
+            if ((this.onBeginSetCacheOptionsDelegate == null)) {
+                this.onBeginSetCacheOptionsDelegate = new System.ServiceModel.ClientBase<ReportingService4.ReportingService2005Soap>.BeginOperationDelegate(this.OnBeginSetCacheOptions);
             }
-            if ((this.EndSetCacheOptionsOperationDelegate == null)) {
-                this.EndSetCacheOptionsOperationDelegate = new System.ServiceModel.ClientBase<ReportingService4.ReportingService2005Soap>.EndOperationDelegate(this.OnEndsetCacheOptions);
+            if ((this.onEndSetCacheOptionsDelegate == null)) {
+                this.onEndSetCacheOptionsDelegate = new System.ServiceModel.ClientBase<ReportingService4.ReportingService2005Soap>.EndOperationDelegate(this.OnEndSetCacheOptions);
             }
-            if ((this.onSetCacheOptionsCompleted == null)) {
-                this.onSetCacheOptionsCompleted = new System.Threading.SendOrPostCallback(this.OnsetCacheOptionsCompleted);
+            if ((this.onSetCacheOptionsCompletedDelegate == null)) {
+                this.onSetCacheOptionsCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSetCacheOptionsCompleted);
             }
-            base.InvokeAsync(this.SetCacheOptionsOperationCompleted, new object[] {
+            base.InvokeAsync(this.onBeginSetCacheOptionsDelegate, new object[] {
                         BatchHeader,
                         Report,
                         CacheReport,
-                        Item}, this.EndSetCacheOptionsOperationDelegate, this.onSetCacheOptionsCompleted, userState);
+                        Item}, this.onEndSetCacheOptionsDelegate, this.onSetCacheOptionsCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]

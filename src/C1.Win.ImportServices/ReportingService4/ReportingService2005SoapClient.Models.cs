@@ -45,7 +45,7 @@ namespace C1.Win.ImportServices.ReportingService4 {
             return retVal.ServerInfoHeader;
         }
         
-        private System.IAsyncResult Onbegin_CreateModel(object[] inValues, System.AsyncCallback callback, object asyncState) {
+        private System.IAsyncResult OnBeginCreateModel(object[] inValues, System.AsyncCallback callback, object asyncState) {
             BatchHeader BatchHeader = ((BatchHeader)(inValues[0]));
             string Model = ((string)(inValues[1]));
             string Parent = ((string)(inValues[2]));
@@ -54,7 +54,7 @@ namespace C1.Win.ImportServices.ReportingService4 {
             return this.BeginCreateModel(BatchHeader, Model, Parent, Definition, Properties, callback, asyncState);
         }
         
-        private object[] Onend_CreateModel(System.IAsyncResult result) {
+        private object[] OnEndCreateModel(System.IAsyncResult result) {
             Warning[] Warnings = base.GetDefaultValueForInitialization<Warning[]>();
             ServerInfoHeader retVal = this.EndCreateModel(result, out Warnings);
             return new object[] {
@@ -75,10 +75,10 @@ namespace C1.Win.ImportServices.ReportingService4 {
         
         public void CreateModelAsync(BatchHeader BatchHeader, string Model, string Parent, byte[] Definition, Property[] Properties, object userState) {
             if ((this.onBeginCreateModelDelegate == null)) {
-                this.onBeginCreateModelDelegate = new ClientBase<ReportingService2005Soap>.BeginOperationDelegate(this.Onbegin_CreateModel);
+                this.onBeginCreateModelDelegate = new ClientBase<ReportingService2005Soap>.BeginOperationDelegate(this.OnBeginCreateModel);
             }
             if ((this.onEndCreateModelDelegate == null)) {
-                this.onEndCreateModelDelegate = new ClientBase<ReportingService2005Soap>.EndOperationDelegate(this.Onend_CreateModel);
+                this.onEndCreateModelDelegate = new ClientBase<ReportingService2005Soap>.EndOperationDelegate(this.OnEndCreateModel);
             }
             if ((this.onCreateModelCompletedDelegate == null)) {
                 this.onCreateModelCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnCreateModelCompleted);
@@ -128,12 +128,12 @@ namespace C1.Win.ImportServices.ReportingService4 {
             return retVal.ServerInfoHeader;
         }
         
-        private System.IAsyncResult Onbegin_GetModelDefinition(object[] inValues, System.AsyncCallback callback, object asyncState) {
+        private System.IAsyncResult OnBeginGetModelDefinition(object[] inValues, System.AsyncCallback callback, object asyncState) {
             string Model = ((string)(inValues[0]));
             return this.BeginGetModelDefinition(Model, callback, asyncState);
         }
         
-        private object[] Onend_GetModelDefinition(System.IAsyncResult result) {
+        private object[] OnEndGetModelDefinition(System.IAsyncResult result) {
             byte[] Definition = base.GetDefaultValueForInitialization<byte[]>();
             ServerInfoHeader retVal = this.EndGetModelDefinition(result, out Definition);
             return new object[] {
@@ -154,10 +154,10 @@ namespace C1.Win.ImportServices.ReportingService4 {
         
         public void GetModelDefinitionAsync(string Model, object userState) {
             if ((this.onBeginGetModelDefinitionDelegate == null)) {
-                this.onBeginGetModelDefinitionDelegate = new ClientBase<ReportingService2005Soap>.BeginOperationDelegate(this.Onbegin_GetModelDefinition);
+                this.onBeginGetModelDefinitionDelegate = new ClientBase<ReportingService2005Soap>.BeginOperationDelegate(this.OnBeginGetModelDefinition);
             }
             if ((this.onEndGetModelDefinitionDelegate == null)) {
-                this.onEndGetModelDefinitionDelegate = new ClientBase<ReportingService2005Soap>.EndOperationDelegate(this.Onend_GetModelDefinition);
+                this.onEndGetModelDefinitionDelegate = new ClientBase<ReportingService2005Soap>.EndOperationDelegate(this.OnEndGetModelDefinition);
             }
             if ((this.onGetModelDefinitionCompletedDelegate == null)) {
                 this.onGetModelDefinitionCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetModelDefinitionCompleted);
@@ -207,14 +207,14 @@ namespace C1.Win.ImportServices.ReportingService4 {
             return retVal.ServerInfoHeader;
         }
         
-        private System.IAsyncResult Onbegin_SetModelDefinition(object[] inValues, System.AsyncCallback callback, object asyncState) {
+        private System.IAsyncResult OnBeginSetModelDefinition(object[] inValues, System.AsyncCallback callback, object asyncState) {
             BatchHeader BatchHeader = ((BatchHeader)(inValues[0]));
             string Model = ((string)(inValues[1]));
             byte[] Definition = ((byte[])(inValues[2]));
             return this.BeginSetModelDefinition(BatchHeader, Model, Definition, callback, asyncState);
         }
         
-        private object[] Onend_SetModelDefinition(System.IAsyncResult result) {
+        private object[] OnEndSetModelDefinition(System.IAsyncResult result) {
             Warning[] Warnings = base.GetDefaultValueForInitialization<Warning[]>();
             ServerInfoHeader retVal = this.EndSetModelDefinition(result, out Warnings);
             return new object[] {
@@ -235,10 +235,10 @@ namespace C1.Win.ImportServices.ReportingService4 {
         
         public void SetModelDefinitionAsync(BatchHeader BatchHeader, string Model, byte[] Definition, object userState) {
             if ((this.onBeginSetModelDefinitionDelegate == null)) {
-                this.onBeginSetModelDefinitionDelegate = new ClientBase<ReportingService2005Soap>.BeginOperationDelegate(this.Onbegin_SetModelDefinition);
+                this.onBeginSetModelDefinitionDelegate = new ClientBase<ReportingService2005Soap>.BeginOperationDelegate(this.OnBeginSetModelDefinition);
             }
             if ((this.onEndSetModelDefinitionDelegate == null)) {
-                this.onEndSetModelDefinitionDelegate = new ClientBase<ReportingService2005Soap>.EndOperationDelegate(this.Onend_SetModelDefinition);
+                this.onEndSetModelDefinitionDelegate = new ClientBase<ReportingService2005Soap>.EndOperationDelegate(this.OnEndSetModelDefinition);
             }
             if ((this.onSetModelDefinitionCompletedDelegate == null)) {
                 this.onSetModelDefinitionCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSetModelDefinitionCompleted);
@@ -286,12 +286,12 @@ namespace C1.Win.ImportServices.ReportingService4 {
             return retVal.ServerInfoHeader;
         }
         
-        private System.IAsyncResult Onbegin_ListModelPerspectives(object[] inValues, System.AsyncCallback callback, object asyncState) {
+        private System.IAsyncResult OnBeginListModelPerspectives(object[] inValues, System.AsyncCallback callback, object asyncState) {
             string Model = ((string)(inValues[0]));
             return this.BeginListModelPerspectives(Model, callback, asyncState);
         }
         
-        private object[] Onend_ListModelPerspectives(System.IAsyncResult result) {
+        private object[] OnEndListModelPerspectives(System.IAsyncResult result) {
             ModelCatalogItem[] ModelCatalogItems = base.GetDefaultValueForInitialization<ModelCatalogItem[]>();
             ServerInfoHeader retVal = this.EndListModelPerspectives(result, out ModelCatalogItems);
             return new object[] {
@@ -312,10 +312,10 @@ namespace C1.Win.ImportServices.ReportingService4 {
         
         public void ListModelPerspectivesAsync(string Model, object userState) {
             if ((this.onBeginListModelPerspectivesDelegate == null)) {
-                this.onBeginListModelPerspectivesDelegate = new ClientBase<ReportingService2005Soap>.BeginOperationDelegate(this.Onbegin_ListModelPerspectives);
+                this.onBeginListModelPerspectivesDelegate = new ClientBase<ReportingService2005Soap>.BeginOperationDelegate(this.OnBeginListModelPerspectives);
             }
             if ((this.onEndListModelPerspectivesDelegate == null)) {
-                this.onEndListModelPerspectivesDelegate = new ClientBase<ReportingService2005Soap>.EndOperationDelegate(this.Onend_ListModelPerspectives);
+                this.onEndListModelPerspectivesDelegate = new ClientBase<ReportingService2005Soap>.EndOperationDelegate(this.OnEndListModelPerspectives);
             }
             if ((this.onListModelPerspectivesCompletedDelegate == null)) {
                 this.onListModelPerspectivesCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnListModelPerspectivesCompleted);
@@ -363,13 +363,13 @@ namespace C1.Win.ImportServices.ReportingService4 {
             return retVal.ServerInfoHeader;
         }
         
-        private System.IAsyncResult Onbegin_GetUserModel(object[] inValues, System.AsyncCallback callback, object asyncState) {
+        private System.IAsyncResult OnBeginGetUserModel(object[] inValues, System.AsyncCallback callback, object asyncState) {
             string Model = ((string)(inValues[0]));
             string Perspective = ((string)(inValues[1]));
             return this.BeginGetUserModel(Model, Perspective, callback, asyncState);
         }
         
-        private object[] Onend_GetUserModel(System.IAsyncResult result) {
+        private object[] OnEndGetUserModel(System.IAsyncResult result) {
             byte[] Definition = base.GetDefaultValueForInitialization<byte[]>();
             ServerInfoHeader retVal = this.EndGetUserModel(result, out Definition);
             return new object[] {
@@ -390,10 +390,10 @@ namespace C1.Win.ImportServices.ReportingService4 {
         
         public void GetUserModelAsync(string Model, string Perspective, object userState) {
             if ((this.onBeginGetUserModelDelegate == null)) {
-                this.onBeginGetUserModelDelegate = new ClientBase<ReportingService2005Soap>.BeginOperationDelegate(this.Onbegin_GetUserModel);
+                this.onBeginGetUserModelDelegate = new ClientBase<ReportingService2005Soap>.BeginOperationDelegate(this.OnBeginGetUserModel);
             }
             if ((this.onEndGetUserModelDelegate == null)) {
-                this.onEndGetUserModelDelegate = new ClientBase<ReportingService2005Soap>.EndOperationDelegate(this.Onend_GetUserModel);
+                this.onEndGetUserModelDelegate = new ClientBase<ReportingService2005Soap>.EndOperationDelegate(this.OnEndGetUserModel);
             }
             if ((this.onGetUserModelCompletedDelegate == null)) {
                 this.onGetUserModelCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetUserModelCompleted);
@@ -444,14 +444,14 @@ namespace C1.Win.ImportServices.ReportingService4 {
             return retVal.ServerInfoHeader;
         }
         
-        private System.IAsyncResult Onbegin_ListModelItemChildren(object[] inValues, System.AsyncCallback callback, object asyncState) {
+        private System.IAsyncResult OnBeginListModelItemChildren(object[] inValues, System.AsyncCallback callback, object asyncState) {
             string Model = ((string)(inValues[0]));
             string ModelItemID = ((string)(inValues[1]));
             bool Recursive = ((bool)(inValues[2]));
             return this.BeginListModelItemChildren(Model, ModelItemID, Recursive, callback, asyncState);
         }
         
-        private object[] Onend_ListModelItemChildren(System.IAsyncResult result) {
+        private object[] OnEndListModelItemChildren(System.IAsyncResult result) {
             ModelItem[] ModelItems = base.GetDefaultValueForInitialization<ModelItem[]>();
             ServerInfoHeader retVal = this.EndListModelItemChildren(result, out ModelItems);
             return new object[] {
@@ -472,10 +472,10 @@ namespace C1.Win.ImportServices.ReportingService4 {
         
         public void ListModelItemChildrenAsync(string Model, string ModelItemID, bool Recursive, object userState) {
             if ((this.onBeginListModelItemChildrenDelegate == null)) {
-                this.onBeginListModelItemChildrenDelegate = new ClientBase<ReportingService2005Soap>.BeginOperationDelegate(this.Onbegin_ListModelItemChildren);
+                this.onBeginListModelItemChildrenDelegate = new ClientBase<ReportingService2005Soap>.BeginOperationDelegate(this.OnBeginListModelItemChildren);
             }
             if ((this.onEndListModelItemChildrenDelegate == null)) {
-                this.onEndListModelItemChildrenDelegate = new ClientBase<ReportingService2005Soap>.EndOperationDelegate(this.Onend_ListModelItemChildren);
+                this.onEndListModelItemChildrenDelegate = new ClientBase<ReportingService2005Soap>.EndOperationDelegate(this.OnEndListModelItemChildren);
             }
             if ((this.onListModelItemChildrenCompletedDelegate == null)) {
                 this.onListModelItemChildrenCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnListModelItemChildrenCompleted);
@@ -525,13 +525,13 @@ namespace C1.Win.ImportServices.ReportingService4 {
             return retVal.ServerInfoHeader;
         }
         
-        private System.IAsyncResult Onbegin_GetModelItemPermissions(object[] inValues, System.AsyncCallback callback, object asyncState) {
+        private System.IAsyncResult OnBeginGetModelItemPermissions(object[] inValues, System.AsyncCallback callback, object asyncState) {
             string Model = ((string)(inValues[0]));
             string ModelItemID = ((string)(inValues[1]));
             return this.BeginGetModelItemPermissions(Model, ModelItemID, callback, asyncState);
         }
         
-        private object[] Onend_GetModelItemPermissions(System.IAsyncResult result) {
+        private object[] OnEndGetModelItemPermissions(System.IAsyncResult result) {
             string[] Permissions = base.GetDefaultValueForInitialization<string[]>();
             ServerInfoHeader retVal = this.EndGetModelItemPermissions(result, out Permissions);
             return new object[] {
@@ -552,10 +552,10 @@ namespace C1.Win.ImportServices.ReportingService4 {
         
         public void GetModelItemPermissionsAsync(string Model, string ModelItemID, object userState) {
             if ((this.onBeginGetModelItemPermissionsDelegate == null)) {
-                this.onBeginGetModelItemPermissionsDelegate = new ClientBase<ReportingService2005Soap>.BeginOperationDelegate(this.Onbegin_GetModelItemPermissions);
+                this.onBeginGetModelItemPermissionsDelegate = new ClientBase<ReportingService2005Soap>.BeginOperationDelegate(this.OnBeginGetModelItemPermissions);
             }
             if ((this.onEndGetModelItemPermissionsDelegate == null)) {
-                this.onEndGetModelItemPermissionsDelegate = new ClientBase<ReportingService2005Soap>.EndOperationDelegate(this.Onend_GetModelItemPermissions);
+                this.onEndGetModelItemPermissionsDelegate = new ClientBase<ReportingService2005Soap>.EndOperationDelegate(this.OnEndGetModelItemPermissions);
             }
             if ((this.onGetModelItemPermissionsCompletedDelegate == null)) {
                 this.onGetModelItemPermissionsCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetModelItemPermissionsCompleted);

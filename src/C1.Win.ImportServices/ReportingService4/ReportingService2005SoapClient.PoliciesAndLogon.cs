@@ -16,16 +16,16 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
 
         public void GetSystemPoliciesAsync(object userState) {
-            if ((this.onBeginGetSystemPolicies == null)) {
-                this.onBeginGetSystemPolicies = new BeginOperationDelegate(this.OnBeginGetSystemPolicies);
+            if ((this.onBeginGetSystemPoliciesDelegate == null)) {
+                this.onBeginGetSystemPoliciesDelegate = new BeginOperationDelegate(this.OnBeginGetSystemPolicies);
             }
-            if ((this.onEndGetSystemPolicies == null)) {
-                this.onEndGetSystemPolicies = new EndOperationDelegate(this.OnEndGetSystemPolicies);
+            if ((this.onEndGetSystemPoliciesDelegate == null)) {
+                this.onEndGetSystemPoliciesDelegate = new EndOperationDelegate(this.OnEndGetSystemPolicies);
             }
-            if ((this.onGetSystemPoliciesCompleted == null)) {
-                this.onGetSystemPoliciesCompleted = new System.Threading.SendOrPostCallback(this.OnGetSystemPoliciesCompleted);
+            if ((this.onGetSystemPoliciesCompletedDelegate == null)) {
+                this.onGetSystemPoliciesCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetSystemPoliciesCompleted);
             }
-            base.InvokeAsync(this.onBeginGetSystemPolicies, null, this.onEndGetSystemPolicies, this.onGetSystemPoliciesCompleted, userState);
+            base.InvokeAsync(this.onBeginGetSystemPoliciesDelegate, null, this.onEndGetSystemPoliciesDelegate, this.onGetSystemPoliciesCompletedDelegate, userState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -87,18 +87,18 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
 
         public void SetSystemPoliciesAsync(BatchHeader BatchHeader, Policy[] Policies, object userState) {
-            if ((this.onBeginSetSystemPolicies == null)) {
-                this.onBeginSetSystemPolicies = new BeginOperationDelegate(this.OnBeginSetSystemPolicies);
+            if ((this.onBeginSetSystemPoliciesDelegate == null)) {
+                this.onBeginSetSystemPoliciesDelegate = new BeginOperationDelegate(this.OnBeginSetSystemPolicies);
             }
-            if ((this.onEndSetSystemPolicies == null)) {
-                this.onEndSetSystemPolicies = new EndOperationDelegate(this.OnEndSetSystemPolicies);
+            if ((this.onEndSetSystemPoliciesDelegate == null)) {
+                this.onEndSetSystemPoliciesDelegate = new EndOperationDelegate(this.OnEndSetSystemPolicies);
             }
-            if ((this.onSetSystemPoliciesCompleted == null)) {
-                this.onSetSystemPoliciesCompleted = new System.Threading.SendOrPostCallback(this.OnSetSystemPoliciesCompleted);
+            if ((this.onSetSystemPoliciesCompletedDelegate == null)) {
+                this.onSetSystemPoliciesCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSetSystemPoliciesCompleted);
             }
-            base.InvokeAsync(this.onBeginSetSystemPolicies, new object[] {
+            base.InvokeAsync(this.onBeginSetSystemPoliciesDelegate, new object[] {
                         BatchHeader,
-                        Policies}, this.onEndSetSystemPolicies, this.onSetSystemPoliciesCompleted, userState);
+                        Policies}, this.onEndSetSystemPoliciesDelegate, this.onSetSystemPoliciesCompletedDelegate, userState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -167,17 +167,17 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
 
         public void GetPoliciesAsync(string Item, object userState) {
-            if ((this.onBeginGetPolicies == null)) {
-                this.onBeginGetPolicies = new BeginOperationDelegate(this.OnBeginGetPolicies);
+            if ((this.onBeginGetPoliciesDelegate == null)) {
+                this.onBeginGetPoliciesDelegate = new BeginOperationDelegate(this.OnBeginGetPolicies);
             }
-            if ((this.onEndGetPolicies == null)) {
-                this.onEndGetPolicies = new EndOperationDelegate(this.OnEndGetPolicies);
+            if ((this.onEndGetPoliciesDelegate == null)) {
+                this.onEndGetPoliciesDelegate = new EndOperationDelegate(this.OnEndGetPolicies);
             }
-            if ((this.onGetPoliciesCompleted == null)) {
-                this.onGetPoliciesCompleted = new System.Threading.SendOrPostCallback(this.OnGetPoliciesCompleted);
+            if ((this.onGetPoliciesCompletedDelegate == null)) {
+                this.onGetPoliciesCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetPoliciesCompleted);
             }
-            base.InvokeAsync(this.onBeginGetPolicies, new object[] {
-                        Item}, this.onEndGetPolicies, this.onGetPoliciesCompleted, userState);
+            base.InvokeAsync(this.onBeginGetPoliciesDelegate, new object[] {
+                        Item}, this.onEndGetPoliciesDelegate, this.onGetPoliciesCompletedDelegate, userState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -242,19 +242,19 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
 
         public void SetPoliciesAsync(BatchHeader BatchHeader, string Item, Policy[] Policies, object userState) {
-            if ((this.onBeginSetPolicies == null)) {
-                this.onBeginSetPolicies = new BeginOperationDelegate(this.OnBeginSetPolicies);
+            if ((this.onBeginSetPoliciesDelegate == null)) {
+                this.onBeginSetPoliciesDelegate = new BeginOperationDelegate(this.OnBeginSetPolicies);
             }
-            if ((this.onEndSetPolicies == null)) {
-                this.onEndSetPolicies = new EndOperationDelegate(this.OnEndSetPolicies);
+            if ((this.onEndSetPoliciesDelegate == null)) {
+                this.onEndSetPoliciesDelegate = new EndOperationDelegate(this.OnEndSetPolicies);
             }
-            if ((this.onSetPoliciesCompleted == null)) {
-                this.onSetPoliciesCompleted = new System.Threading.SendOrPostCallback(this.OnSetPoliciesCompleted);
+            if ((this.onSetPoliciesCompletedDelegate == null)) {
+                this.onSetPoliciesCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSetPoliciesCompleted);
             }
-            base.InvokeAsync(this.onBeginSetPolicies, new object[] {
+            base.InvokeAsync(this.onBeginSetPoliciesDelegate, new object[] {
                         BatchHeader,
                         Item,
-                        Policies}, this.onEndSetPolicies, this.onSetPoliciesCompleted, userState);
+                        Policies}, this.onEndSetPoliciesDelegate, this.onSetPoliciesCompletedDelegate, userState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -316,18 +316,18 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
 
         public void InheritParentSecurityAsync(BatchHeader BatchHeader, string Item, object userState) {
-            if ((this.onBeginInheritParentSecurity == null)) {
-                this.onBeginInheritParentSecurity = new BeginOperationDelegate(this.OnBeginInheritParentSecurity);
+            if ((this.onBeginInheritParentSecurityDelegate == null)) {
+                this.onBeginInheritParentSecurityDelegate = new BeginOperationDelegate(this.OnBeginInheritParentSecurity);
             }
-            if ((this.onEndInheritParentSecurity == null)) {
-                this.onEndInheritParentSecurity = new EndOperationDelegate(this.OnEndInheritParentSecurity);
+            if ((this.onEndInheritParentSecurityDelegate == null)) {
+                this.onEndInheritParentSecurityDelegate = new EndOperationDelegate(this.OnEndInheritParentSecurity);
             }
-            if ((this.onInheritParentSecurityCompleted == null)) {
-                this.onInheritParentSecurityCompleted = new System.Threading.SendOrPostCallback(this.OnInheritParentSecurityCompleted);
+            if ((this.onInheritParentSecurityCompletedDelegate == null)) {
+                this.onInheritParentSecurityCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnInheritParentSecurityCompleted);
             }
-            base.InvokeAsync(this.onBeginInheritParentSecurity, new object[] {
+            base.InvokeAsync(this.onBeginInheritParentSecurityDelegate, new object[] {
                         BatchHeader,
-                        Item}, this.onEndInheritParentSecurity, this.onInheritParentSecurityCompleted, userState);
+                        Item}, this.onEndInheritParentSecurityDelegate, this.onInheritParentSecurityCompletedDelegate, userState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -389,16 +389,16 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
 
         public void GetSystemPermissionsAsync(object userState) {
-            if ((this.onBeginGetSystemPermissions == null)) {
-                this.onBeginGetSystemPermissions = new BeginOperationDelegate(this.OnBeginGetSystemPermissions);
+            if ((this.onBeginGetSystemPermissionsDelegate == null)) {
+                this.onBeginGetSystemPermissionsDelegate = new BeginOperationDelegate(this.OnBeginGetSystemPermissions);
             }
-            if ((this.onEndGetSystemPermissions == null)) {
-                this.onEndGetSystemPermissions = new EndOperationDelegate(this.OnEndGetSystemPermissions);
+            if ((this.onEndGetSystemPermissionsDelegate == null)) {
+                this.onEndGetSystemPermissionsDelegate = new EndOperationDelegate(this.OnEndGetSystemPermissions);
             }
-            if ((this.onGetSystemPermissionsCompleted == null)) {
-                this.onGetSystemPermissionsCompleted = new System.Threading.SendOrPostCallback(this.OnGetSystemPermissionsCompleted);
+            if ((this.onGetSystemPermissionsCompletedDelegate == null)) {
+                this.onGetSystemPermissionsCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetSystemPermissionsCompleted);
             }
-            base.InvokeAsync(this.onBeginGetSystemPermissions, null, this.onEndGetSystemPermissions, this.onGetSystemPermissionsCompleted, userState);
+            base.InvokeAsync(this.onBeginGetSystemPermissionsDelegate, null, this.onEndGetSystemPermissionsDelegate, this.onGetSystemPermissionsCompletedDelegate, userState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -463,17 +463,17 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
 
         public void GetPermissionsAsync(string Item, object userState) {
-            if ((this.onBeginGetPermissions == null)) {
-                this.onBeginGetPermissions = new BeginOperationDelegate(this.OnBeginGetPermissions);
+            if ((this.onBeginGetPermissionsDelegate == null)) {
+                this.onBeginGetPermissionsDelegate = new BeginOperationDelegate(this.OnBeginGetPermissions);
             }
-            if ((this.onEndGetPermissions == null)) {
-                this.onEndGetPermissions = new EndOperationDelegate(this.OnEndGetPermissions);
+            if ((this.onEndGetPermissionsDelegate == null)) {
+                this.onEndGetPermissionsDelegate = new EndOperationDelegate(this.OnEndGetPermissions);
             }
-            if ((this.onGetPermissionsCompleted == null)) {
-                this.onGetPermissionsCompleted = new System.Threading.SendOrPostCallback(this.OnGetPermissionsCompleted);
+            if ((this.onGetPermissionsCompletedDelegate == null)) {
+                this.onGetPermissionsCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetPermissionsCompleted);
             }
-            base.InvokeAsync(this.onBeginGetPermissions, new object[] {
-                        Item}, this.onEndGetPermissions, this.onGetPermissionsCompleted, userState);
+            base.InvokeAsync(this.onBeginGetPermissionsDelegate, new object[] {
+                        Item}, this.onEndGetPermissionsDelegate, this.onGetPermissionsCompletedDelegate, userState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -538,19 +538,19 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
 
         public void LogonUserAsync(string userName, string password, string authority, object userState) {
-            if ((this.onBeginLogonUser == null)) {
-                this.onBeginLogonUser = new BeginOperationDelegate(this.OnBeginLogonUser);
+            if ((this.onBeginLogonUserDelegate == null)) {
+                this.onBeginLogonUserDelegate = new BeginOperationDelegate(this.OnBeginLogonUser);
             }
-            if ((this.onEndLogonUser == null)) {
-                this.onEndLogonUser = new EndOperationDelegate(this.OnEndLogonUser);
+            if ((this.onEndLogonUserDelegate == null)) {
+                this.onEndLogonUserDelegate = new EndOperationDelegate(this.OnEndLogonUser);
             }
-            if ((this.onLogonUserCompleted == null)) {
-                this.onLogonUserCompleted = new System.Threading.SendOrPostCallback(this.OnLogonUserCompleted);
+            if ((this.onLogonUserCompletedDelegate == null)) {
+                this.onLogonUserCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnLogonUserCompleted);
             }
-            base.InvokeAsync(this.onBeginLogonUser, new object[] {
+            base.InvokeAsync(this.onBeginLogonUserDelegate, new object[] {
                         userName,
                         password,
-                        authority}, this.onEndLogonUser, this.onLogonUserCompleted, userState);
+                        authority}, this.onEndLogonUserDelegate, this.onLogonUserCompletedDelegate, userState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -606,16 +606,16 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
 
         public void LogoffAsync(object userState) {
-            if ((this.onBeginLogoff == null)) {
-                this.onBeginLogoff = new BeginOperationDelegate(this.OnBeginLogoff);
+            if ((this.onBeginLogoffDelegate == null)) {
+                this.onBeginLogoffDelegate = new BeginOperationDelegate(this.OnBeginLogoff);
             }
-            if ((this.onEndLogoff == null)) {
-                this.onEndLogoff = new EndOperationDelegate(this.OnEndLogoff);
+            if ((this.onEndLogoffDelegate == null)) {
+                this.onEndLogoffDelegate = new EndOperationDelegate(this.OnEndLogoff);
             }
-            if ((this.onLogoffCompleted == null)) {
-                this.onLogoffCompleted = new System.Threading.SendOrPostCallback(this.OnLogoffCompleted);
+            if ((this.onLogoffCompletedDelegate == null)) {
+                this.onLogoffCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnLogoffCompleted);
             }
-            base.InvokeAsync(this.onBeginLogoff, null, this.onEndLogoff, this.onLogoffCompleted, userState);
+            base.InvokeAsync(this.onBeginLogoffDelegate, null, this.onEndLogoffDelegate, this.onLogoffCompletedDelegate, userState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]

@@ -43,18 +43,18 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
         
         public void DeleteSubscriptionAsync(BatchHeader BatchHeader, string SubscriptionID, object userState) {
-            if ((this.vs == null)) {
-                this.vs = new BeginOperationDelegate(this.OnBeginDeleteSubscription);
+            if ((this.onBeginDeleteSubscriptionDelegate == null)) {
+                this.onBeginDeleteSubscriptionDelegate = new BeginOperationDelegate(this.OnBeginDeleteSubscription);
             }
-            if ((this.vt == null)) {
-                this.vt = new EndOperationDelegate(this.OnEndDeleteSubscription);
+            if ((this.onEndDeleteSubscriptionDelegate == null)) {
+                this.onEndDeleteSubscriptionDelegate = new EndOperationDelegate(this.OnEndDeleteSubscription);
             }
-            if ((this.vu == null)) {
-                this.vu = new System.Threading.SendOrPostCallback(this.OnDeleteSubscriptionCompleted);
+            if ((this.onDeleteSubscriptionCompletedDelegate == null)) {
+                this.onDeleteSubscriptionCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnDeleteSubscriptionCompleted);
             }
-            base.InvokeAsync(this.vs, new object[] {
+            base.InvokeAsync(this.onBeginDeleteSubscriptionDelegate, new object[] {
                         BatchHeader,
-                        SubscriptionID}, this.vt, this.vu, userState);
+                        SubscriptionID}, this.onEndDeleteSubscriptionDelegate, this.onDeleteSubscriptionCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -133,19 +133,19 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
         
         public void PrepareQueryAsync(BatchHeader BatchHeader, DataSource DataSource, DataSetDefinition DataSet, object userState) {
-            if ((this.vv == null)) {
-                this.vv = new BeginOperationDelegate(this.OnBeginPrepareQuery);
+            if ((this.onBeginPrepareQueryDelegate == null)) {
+                this.onBeginPrepareQueryDelegate = new BeginOperationDelegate(this.OnBeginPrepareQuery);
             }
-            if ((this.vw == null)) {
-                this.vw = new EndOperationDelegate(this.OnEndPrepareQuery);
+            if ((this.onEndPrepareQueryDelegate == null)) {
+                this.onEndPrepareQueryDelegate = new EndOperationDelegate(this.OnEndPrepareQuery);
             }
-            if ((this.vx == null)) {
-                this.vx = new System.Threading.SendOrPostCallback(this.OnPrepareQueryCompleted);
+            if ((this.onPrepareQueryCompletedDelegate == null)) {
+                this.onPrepareQueryCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnPrepareQueryCompleted);
             }
-            base.InvokeAsync(this.vv, new object[] {
+            base.InvokeAsync(this.onBeginPrepareQueryDelegate, new object[] {
                         BatchHeader,
                         DataSource,
-                        DataSet}, this.vw, this.vx, userState);
+                        DataSet}, this.onEndPrepareQueryDelegate, this.onPrepareQueryCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -210,17 +210,17 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
         
         public void GetExtensionSettingsAsync(string Extension, object userState) {
-            if ((this.vy == null)) {
-                this.vy = new BeginOperationDelegate(this.OnBeginGetExtensionSettings);
+            if ((this.onBeginGetExtensionSettingsDelegate == null)) {
+                this.onBeginGetExtensionSettingsDelegate = new BeginOperationDelegate(this.OnBeginGetExtensionSettings);
             }
-            if ((this.vz == null)) {
-                this.vz = new EndOperationDelegate(this.OnEndGetExtensionSettings);
+            if ((this.onEndGetExtensionSettingsDelegate == null)) {
+                this.onEndGetExtensionSettingsDelegate = new EndOperationDelegate(this.OnEndGetExtensionSettings);
             }
-            if ((this.wa == null)) {
-                this.wa = new System.Threading.SendOrPostCallback(this.OnGetExtensionSettingsCompleted);
+            if ((this.onGetExtensionSettingsCompletedDelegate == null)) {
+                this.onGetExtensionSettingsCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetExtensionSettingsCompleted);
             }
-            base.InvokeAsync(this.vy, new object[] {
-                        Extension}, this.vz, this.wa, userState);
+            base.InvokeAsync(this.onBeginGetExtensionSettingsDelegate, new object[] {
+                        Extension}, this.onEndGetExtensionSettingsDelegate, this.onGetExtensionSettingsCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -288,18 +288,18 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
         
         public void ValidateExtensionSettingsAsync(string Extension, ParameterValueOrFieldReference[] ParameterValues, object userState) {
-            if ((this.wb == null)) {
-                this.wb = new BeginOperationDelegate(this.OnBeginValidateExtensionSettings);
+            if ((this.onBeginValidateExtensionSettingsDelegate == null)) {
+                this.onBeginValidateExtensionSettingsDelegate = new BeginOperationDelegate(this.OnBeginValidateExtensionSettings);
             }
-            if ((this.wc == null)) {
-                this.wc = new EndOperationDelegate(this.OnEndValidateExtensionSettings);
+            if ((this.onEndValidateExtensionSettingsDelegate == null)) {
+                this.onEndValidateExtensionSettingsDelegate = new EndOperationDelegate(this.OnEndValidateExtensionSettings);
             }
-            if ((this.wd == null)) {
-                this.wd = new System.Threading.SendOrPostCallback(this.OnValidateExtensionSettingsCompleted);
+            if ((this.onValidateExtensionSettingsCompletedDelegate == null)) {
+                this.onValidateExtensionSettingsCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnValidateExtensionSettingsCompleted);
             }
-            base.InvokeAsync(this.wb, new object[] {
+            base.InvokeAsync(this.onBeginValidateExtensionSettingsDelegate, new object[] {
                         Extension,
-                        ParameterValues}, this.wc, this.wd, userState);
+                        ParameterValues}, this.onEndValidateExtensionSettingsDelegate, this.onValidateExtensionSettingsCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -367,18 +367,18 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
         
         public void ListSubscriptionsAsync(string Report, string Owner, object userState) {
-            if ((this.we == null)) {
-                this.we = new BeginOperationDelegate(this.OnBeginListSubscriptions);
+            if ((this.onBeginListSubscriptionsDelegate == null)) {
+                this.onBeginListSubscriptionsDelegate = new BeginOperationDelegate(this.OnBeginListSubscriptions);
             }
-            if ((this.wf == null)) {
-                this.wf = new EndOperationDelegate(this.OnEndListSubscriptions);
+            if ((this.onEndListSubscriptionsDelegate == null)) {
+                this.onEndListSubscriptionsDelegate = new EndOperationDelegate(this.OnEndListSubscriptions);
             }
-            if ((this.wg == null)) {
-                this.wg = new System.Threading.SendOrPostCallback(this.OnListSubscriptionsCompleted);
+            if ((this.onListSubscriptionsCompletedDelegate == null)) {
+                this.onListSubscriptionsCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnListSubscriptionsCompleted);
             }
-            base.InvokeAsync(this.we, new object[] {
+            base.InvokeAsync(this.onBeginListSubscriptionsDelegate, new object[] {
                         Report,
-                        Owner}, this.wf, this.wg, userState);
+                        Owner}, this.onEndListSubscriptionsDelegate, this.onListSubscriptionsCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -443,17 +443,17 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
         
         public void ListSubscriptionsUsingDataSourceAsync(string DataSource, object userState) {
-            if ((this.wh == null)) {
-                this.wh = new BeginOperationDelegate(this.OnBeginListSubscriptionsUsingDataSource);
+            if ((this.onBeginListSubscriptionsUsingDataSourceDelegate == null)) {
+                this.onBeginListSubscriptionsUsingDataSourceDelegate = new BeginOperationDelegate(this.OnBeginListSubscriptionsUsingDataSource);
             }
-            if ((this.wi == null)) {
-                this.wi = new EndOperationDelegate(this.OnEndListSubscriptionsUsingDataSource);
+            if ((this.onEndListSubscriptionsUsingDataSourceDelegate == null)) {
+                this.onEndListSubscriptionsUsingDataSourceDelegate = new EndOperationDelegate(this.OnEndListSubscriptionsUsingDataSource);
             }
-            if ((this.wj == null)) {
-                this.wj = new System.Threading.SendOrPostCallback(this.OnListSubscriptionsUsingDataSourceCompleted);
+            if ((this.onListSubscriptionsUsingDataSourceCompletedDelegate == null)) {
+                this.onListSubscriptionsUsingDataSourceCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnListSubscriptionsUsingDataSourceCompleted);
             }
-            base.InvokeAsync(this.wh, new object[] {
-                        DataSource}, this.wi, this.wj, userState);
+            base.InvokeAsync(this.onBeginListSubscriptionsUsingDataSourceDelegate, new object[] {
+                        DataSource}, this.onEndListSubscriptionsUsingDataSourceDelegate, this.onListSubscriptionsUsingDataSourceCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -518,17 +518,17 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
         
         public void ListExtensionsAsync(ExtensionTypeEnum ExtensionType, object userState) {
-            if ((this.wk == null)) {
-                this.wk = new BeginOperationDelegate(this.OnBeginListExtensions);
+            if ((this.onBeginListExtensionsDelegate == null)) {
+                this.onBeginListExtensionsDelegate = new BeginOperationDelegate(this.OnBeginListExtensions);
             }
-            if ((this.wl == null)) {
-                this.wl = new EndOperationDelegate(this.OnEndListExtensions);
+            if ((this.onEndListExtensionsDelegate == null)) {
+                this.onEndListExtensionsDelegate = new EndOperationDelegate(this.OnEndListExtensions);
             }
-            if ((this.wm == null)) {
-                this.wm = new System.Threading.SendOrPostCallback(this.OnListExtensionsCompleted);
+            if ((this.onListExtensionsCompletedDelegate == null)) {
+                this.onListExtensionsCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnListExtensionsCompleted);
             }
-            base.InvokeAsync(this.wk, new object[] {
-                        ExtensionType}, this.wl, this.wm, userState);
+            base.InvokeAsync(this.onBeginListExtensionsDelegate, new object[] {
+                        ExtensionType}, this.onEndListExtensionsDelegate, this.onListExtensionsCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]

@@ -17,22 +17,22 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
         
         public void CreateReportAsync(BatchHeader BatchHeader, string Report, string Parent, bool Overwrite, byte[] Definition, Property[] Properties, object userState) {
-            if (this.pw == null) {
-                this.pw = new BeginOperationDelegate(this.OnBeginCreateReport);
+            if (this.onBeginCreateReportDelegate == null) {
+                this.onBeginCreateReportDelegate = new BeginOperationDelegate(this.OnBeginCreateReport);
             }
-            if (this.px == null) {
-                this.px = new EndOperationDelegate(this.OnEndCreateReport);
+            if (this.onEndCreateReportDelegate == null) {
+                this.onEndCreateReportDelegate = new EndOperationDelegate(this.OnEndCreateReport);
             }
-            if (this.py == null) {
-                this.py = new System.Threading.SendOrPostCallback(this.OnCreateReportCompleted);
+            if (this.onCreateReportCompletedDelegate == null) {
+                this.onCreateReportCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnCreateReportCompleted);
             }
-            base.InvokeAsync(this.pw, new object[] {
+            base.InvokeAsync(this.onBeginCreateReportDelegate, new object[] {
                         BatchHeader,
                         Report,
                         Parent,
                         Overwrite,
                         Definition,
-                        Properties}, this.px, this.py, userState);
+                        Properties}, this.onEndCreateReportDelegate, this.onCreateReportCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -97,17 +97,17 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
         
         public void GetReportDefinitionAsync(string Report, object userState) {
-            if (this.pz == null) {
-                this.pz = new BeginOperationDelegate(this.OnBeginGetReportDefinition);
+            if (this.onBeginGetReportDefinitionDelegate == null) {
+                this.onBeginGetReportDefinitionDelegate = new BeginOperationDelegate(this.OnBeginGetReportDefinition);
             }
-            if (this.qa == null) {
-                this.qa = new EndOperationDelegate(this.OnEndGetReportDefinition);
+            if (this.onEndGetReportDefinitionDelegate == null) {
+                this.onEndGetReportDefinitionDelegate = new EndOperationDelegate(this.OnEndGetReportDefinition);
             }
-            if (this.qb == null) {
-                this.qb = new System.Threading.SendOrPostCallback(this.OnGetReportDefinitionCompleted);
+            if (this.onGetReportDefinitionCompletedDelegate == null) {
+                this.onGetReportDefinitionCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetReportDefinitionCompleted);
             }
-            base.InvokeAsync(this.pz, new object[] {
-                        Report}, this.qa, this.qb, userState);
+            base.InvokeAsync(this.onBeginGetReportDefinitionDelegate, new object[] {
+                        Report}, this.onEndGetReportDefinitionDelegate, this.onGetReportDefinitionCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -178,19 +178,19 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
         
         public void SetReportDefinitionAsync(BatchHeader BatchHeader, string Report, byte[] Definition, object userState) {
-            if (this.qc == null) {
-                this.qc = new BeginOperationDelegate(this.OnBeginSetReportDefinition);
+            if (this.onBeginSetReportDefinitionDelegate == null) {
+                this.onBeginSetReportDefinitionDelegate = new BeginOperationDelegate(this.OnBeginSetReportDefinition);
             }
-            if (this.qd == null) {
-                this.qd = new EndOperationDelegate(this.OnEndSetReportDefinition);
+            if (this.onEndSetReportDefinitionDelegate == null) {
+                this.onEndSetReportDefinitionDelegate = new EndOperationDelegate(this.OnEndSetReportDefinition);
             }
-            if (this.qe == null) {
-                this.qe = new System.Threading.SendOrPostCallback(this.OnSetReportDefinitionCompleted);
+            if (this.onSetReportDefinitionCompletedDelegate == null) {
+                this.onSetReportDefinitionCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSetReportDefinitionCompleted);
             }
-            base.InvokeAsync(this.qc, new object[] {
+            base.InvokeAsync(this.onBeginSetReportDefinitionDelegate, new object[] {
                         BatchHeader,
                         Report,
-                        Definition}, this.qd, this.qe, userState);
+                        Definition}, this.onEndSetReportDefinitionDelegate, this.onSetReportDefinitionCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -267,23 +267,23 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
         
         public void CreateResourceAsync(BatchHeader BatchHeader, string Resource, string Parent, bool Overwrite, byte[] Contents, string MimeType, Property[] Properties, object userState) {
-            if (this.qf == null) {
-                this.qf = new BeginOperationDelegate(this.OnBeginCreateResource);
+            if (this.onBeginCreateResourceDelegate == null) {
+                this.onBeginCreateResourceDelegate = new BeginOperationDelegate(this.OnBeginCreateResource);
             }
-            if (this.qg == null) {
-                this.qg = new EndOperationDelegate(this.OnEndCreateResource);
+            if (this.onEndCreateResourceDelegate == null) {
+                this.onEndCreateResourceDelegate = new EndOperationDelegate(this.OnEndCreateResource);
             }
-            if (this.qh == null) {
-                this.qh = new System.Threading.SendOrPostCallback(this.OnCreateResourceCompleted);
+            if (this.onCreateResourceCompletedDelegate == null) {
+                this.onCreateResourceCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnCreateResourceCompleted);
             }
-            base.InvokeAsync(this.qf, new object[] {
+            base.InvokeAsync(this.onBeginCreateResourceDelegate, new object[] {
                         BatchHeader,
                         Resource,
                         Parent,
                         Overwrite,
                         Contents,
                         MimeType,
-                        Properties}, this.qg, this.qh, userState);
+                        Properties}, this.onEndCreateResourceDelegate, this.onCreateResourceCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -351,20 +351,20 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
         
         public void SetResourceContentsAsync(BatchHeader BatchHeader, string Resource, byte[] Contents, string MimeType, object userState) {
-            if (this.qi == null) {
-                this.qi = new BeginOperationDelegate(this.OnBeginSetResourceContents);
+            if (this.onBeginSetResourceContentsDelegate == null) {
+                this.onBeginSetResourceContentsDelegate = new BeginOperationDelegate(this.OnBeginSetResourceContents);
             }
-            if (this.qj == null) {
-                this.qj = new EndOperationDelegate(this.OnEndSetResourceContents);
+            if (this.onEndSetResourceContentsDelegate == null) {
+                this.onEndSetResourceContentsDelegate = new EndOperationDelegate(this.OnEndSetResourceContents);
             }
-            if (this.qk == null) {
-                this.qk = new System.Threading.SendOrPostCallback(this.OnSetResourceContentsCompleted);
+            if (this.onSetResourceContentsCompletedDelegate == null) {
+                this.onSetResourceContentsCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSetResourceContentsCompleted);
             }
-            base.InvokeAsync(this.qi, new object[] {
+            base.InvokeAsync(this.onBeginSetResourceContentsDelegate, new object[] {
                         BatchHeader,
                         Resource,
                         Contents,
-                        MimeType}, this.qj, this.qk, userState);
+                        MimeType}, this.onEndSetResourceContentsDelegate, this.onSetResourceContentsCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -433,17 +433,17 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
         
         public void GetResourceContentsAsync(string Resource, object userState) {
-            if (this.ql == null) {
-                this.ql = new BeginOperationDelegate(this.OnBeginGetResourceContents);
+            if (this.onBeginGetResourceContentsDelegate == null) {
+                this.onBeginGetResourceContentsDelegate = new BeginOperationDelegate(this.OnBeginGetResourceContents);
             }
-            if (this.qm == null) {
-                this.qm = new EndOperationDelegate(this.OnEndGetResourceContents);
+            if (this.onEndGetResourceContentsDelegate == null) {
+                this.onEndGetResourceContentsDelegate = new EndOperationDelegate(this.OnEndGetResourceContents);
             }
-            if (this.qn == null) {
-                this.qn = new System.Threading.SendOrPostCallback(this.OnGetResourceContentsCompleted);
+            if (this.onGetResourceContentsCompletedDelegate == null) {
+                this.onGetResourceContentsCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetResourceContentsCompleted);
             }
-            base.InvokeAsync(this.ql, new object[] {
-                        Resource}, this.qm, this.qn, userState);
+            base.InvokeAsync(this.onBeginGetResourceContentsDelegate, new object[] {
+                        Resource}, this.onEndGetResourceContentsDelegate, this.onGetResourceContentsCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -520,21 +520,21 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
         
         public void GetReportParametersAsync(string Report, string HistoryID, bool ForRendering, ParameterValue[] Values, DataSourceCredentials[] Credentials, object userState) {
-            if (this.qo == null) {
-                this.qo = new BeginOperationDelegate(this.OnBeginGetReportParameters);
+            if (this.onBeginGetReportParametersDelegate == null) {
+                this.onBeginGetReportParametersDelegate = new BeginOperationDelegate(this.OnBeginGetReportParameters);
             }
-            if (this.qp == null) {
-                this.qp = new EndOperationDelegate(this.OnEndGetReportParameters);
+            if (this.onEndGetReportParametersDelegate == null) {
+                this.onEndGetReportParametersDelegate = new EndOperationDelegate(this.OnEndGetReportParameters);
             }
-            if (this.qq == null) {
-                this.qq = new System.Threading.SendOrPostCallback(this.OnGetReportParametersCompleted);
+            if (this.onGetReportParametersCompletedDelegate == null) {
+                this.onGetReportParametersCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetReportParametersCompleted);
             }
-            base.InvokeAsync(this.qo, new object[] {
+            base.InvokeAsync(this.onBeginGetReportParametersDelegate, new object[] {
                         Report,
                         HistoryID,
                         ForRendering,
                         Values,
-                        Credentials}, this.qp, this.qq, userState);
+                        Credentials}, this.onEndGetReportParametersDelegate, this.onGetReportParametersCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]

@@ -3,13 +3,13 @@ namespace C1.Win.ImportServices.ReportingService4 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class ReportingService2005SoapClient : System.ServiceModel.ClientBase<ReportingService2005Soap>, ReportingService2005Soap {
 
-        private object[] OnEndDeleteScheduleAsyncOperation(System.IAsyncResult result) {
+        private object[] OnEndDeleteSchedule(System.IAsyncResult result) {
             ServerInfoHeader retVal = this.EndDeleteSchedule(result);
             return new object[] {
                     retVal};
         }
 
-        private void OnDeleteScheduleAsyncOperationCompleted(object state) {
+        private void OnDeleteScheduleCompleted(object state) {
             if ((this.DeleteScheduleCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
                 this.DeleteScheduleCompleted(this, new DeleteScheduleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
@@ -25,10 +25,10 @@ namespace C1.Win.ImportServices.ReportingService4 {
                 this.onBeginDeleteScheduleDelegate = new BeginOperationDelegate(this.OnBeginDeleteSchedule);
             }
             if ((this.onEndDeleteScheduleDelegate == null)) {
-                this.onEndDeleteScheduleDelegate = new EndOperationDelegate(this.OnEndDeleteScheduleAsyncOperation);
+                this.onEndDeleteScheduleDelegate = new EndOperationDelegate(this.OnEndDeleteSchedule);
             }
             if ((this.onDeleteScheduleCompletedDelegate == null)) {
-                this.onDeleteScheduleCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnDeleteScheduleAsyncOperationCompleted);
+                this.onDeleteScheduleCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnDeleteScheduleCompleted);
             }
             base.InvokeAsync(this.onBeginDeleteScheduleDelegate, new object[] {
                         BatchHeader,
@@ -76,7 +76,7 @@ namespace C1.Win.ImportServices.ReportingService4 {
             return retVal.ServerInfoHeader;
         }
 
-        private System.IAsyncResult OnBeginSetSchedulePropertiesAsyncOperation(object[] inValues, System.AsyncCallback callback, object asyncState) {
+        private System.IAsyncResult OnBeginSetScheduleProperties(object[] inValues, System.AsyncCallback callback, object asyncState) {
             BatchHeader BatchHeader = ((BatchHeader)(inValues[0]));
             string Name = ((string)(inValues[1]));
             string ScheduleID = ((string)(inValues[2]));
@@ -84,13 +84,13 @@ namespace C1.Win.ImportServices.ReportingService4 {
             return this.BeginSetScheduleProperties(BatchHeader, Name, ScheduleID, ScheduleDefinition, callback, asyncState);
         }
 
-        private object[] OnEndSetSchedulePropertiesAsyncOperation(System.IAsyncResult result) {
+        private object[] OnEndSetScheduleProperties(System.IAsyncResult result) {
             ServerInfoHeader retVal = this.EndSetScheduleProperties(result);
             return new object[] {
                     retVal};
         }
 
-        private void OnSetSchedulePropertiesAsyncOperationCompleted(object state) {
+        private void OnSetSchedulePropertiesCompleted(object state) {
             if ((this.SetSchedulePropertiesCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
                 this.SetSchedulePropertiesCompleted(this, new SetSchedulePropertiesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
@@ -103,13 +103,13 @@ namespace C1.Win.ImportServices.ReportingService4 {
 
         public void SetSchedulePropertiesAsync(BatchHeader BatchHeader, string Name, string ScheduleID, ScheduleDefinition ScheduleDefinition, object userState) {
             if ((this.onBeginSetSchedulePropertiesDelegate == null)) {
-                this.onBeginSetSchedulePropertiesDelegate = new BeginOperationDelegate(this.OnBeginSetSchedulePropertiesAsyncOperation);
+                this.onBeginSetSchedulePropertiesDelegate = new BeginOperationDelegate(this.OnBeginSetScheduleProperties);
             }
             if ((this.onEndSetSchedulePropertiesDelegate == null)) {
-                this.onEndSetSchedulePropertiesDelegate = new EndOperationDelegate(this.OnEndSetSchedulePropertiesAsyncOperation);
+                this.onEndSetSchedulePropertiesDelegate = new EndOperationDelegate(this.OnEndSetScheduleProperties);
             }
             if ((this.onSetSchedulePropertiesCompletedDelegate == null)) {
-                this.onSetSchedulePropertiesCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSetSchedulePropertiesAsyncOperationCompleted);
+                this.onSetSchedulePropertiesCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSetSchedulePropertiesCompleted);
             }
             base.InvokeAsync(this.onBeginSetSchedulePropertiesDelegate, new object[] {
                         BatchHeader,
@@ -155,12 +155,12 @@ namespace C1.Win.ImportServices.ReportingService4 {
             return retVal.ServerInfoHeader;
         }
 
-        private System.IAsyncResult OnBeginGetSchedulePropertiesAsyncOperation(object[] inValues, System.AsyncCallback callback, object asyncState) {
+        private System.IAsyncResult OnBeginGetScheduleProperties(object[] inValues, System.AsyncCallback callback, object asyncState) {
             string ScheduleID = ((string)(inValues[0]));
             return this.BeginGetScheduleProperties(ScheduleID, callback, asyncState);
         }
 
-        private object[] OnEndGetSchedulePropertiesAsyncOperation(System.IAsyncResult result) {
+        private object[] OnEndGetScheduleProperties(System.IAsyncResult result) {
             Schedule Schedule = base.GetDefaultValueForInitialization<Schedule>();
             ServerInfoHeader retVal = this.EndGetScheduleProperties(result, out Schedule);
             return new object[] {
@@ -168,7 +168,7 @@ namespace C1.Win.ImportServices.ReportingService4 {
                     retVal};
         }
 
-        private void OnGetSchedulePropertiesAsyncOperationCompleted(object state) {
+        private void OnGetSchedulePropertiesCompleted(object state) {
             if ((this.GetSchedulePropertiesCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
                 this.GetSchedulePropertiesCompleted(this, new GetSchedulePropertiesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
@@ -181,13 +181,13 @@ namespace C1.Win.ImportServices.ReportingService4 {
 
         public void GetSchedulePropertiesAsync(string ScheduleID, object userState) {
             if ((this.onBeginGetSchedulePropertiesDelegate == null)) {
-                this.onBeginGetSchedulePropertiesDelegate = new BeginOperationDelegate(this.OnBeginGetSchedulePropertiesAsyncOperation);
+                this.onBeginGetSchedulePropertiesDelegate = new BeginOperationDelegate(this.OnBeginGetScheduleProperties);
             }
             if ((this.onEndGetSchedulePropertiesDelegate == null)) {
-                this.onEndGetSchedulePropertiesDelegate = new EndOperationDelegate(this.OnEndGetSchedulePropertiesAsyncOperation);
+                this.onEndGetSchedulePropertiesDelegate = new EndOperationDelegate(this.OnEndGetScheduleProperties);
             }
             if ((this.onGetSchedulePropertiesCompletedDelegate == null)) {
-                this.onGetSchedulePropertiesCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetSchedulePropertiesAsyncOperationCompleted);
+                this.onGetSchedulePropertiesCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetSchedulePropertiesCompleted);
             }
             base.InvokeAsync(this.onBeginGetSchedulePropertiesDelegate, new object[] {
                         ScheduleID}, this.onEndGetSchedulePropertiesDelegate, this.onGetSchedulePropertiesCompletedDelegate, userState);
@@ -230,12 +230,12 @@ namespace C1.Win.ImportServices.ReportingService4 {
             return retVal.ServerInfoHeader;
         }
 
-        private System.IAsyncResult OnBeginListScheduledReportsAsyncOperation(object[] inValues, System.AsyncCallback callback, object asyncState) {
+        private System.IAsyncResult OnBeginListScheduledReports(object[] inValues, System.AsyncCallback callback, object asyncState) {
             string ScheduleID = ((string)(inValues[0]));
             return this.BeginListScheduledReports(ScheduleID, callback, asyncState);
         }
 
-        private object[] OnEndListScheduledReportsAsyncOperation(System.IAsyncResult result) {
+        private object[] OnEndListScheduledReports(System.IAsyncResult result) {
             CatalogItem[] Reports = base.GetDefaultValueForInitialization<CatalogItem[]>();
             ServerInfoHeader retVal = this.EndListScheduledReports(result, out Reports);
             return new object[] {
@@ -243,7 +243,7 @@ namespace C1.Win.ImportServices.ReportingService4 {
                     retVal};
         }
 
-        private void OnListScheduledReportsAsyncOperationCompleted(object state) {
+        private void OnListScheduledReportsCompleted(object state) {
             if ((this.ListScheduledReportsCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
                 this.ListScheduledReportsCompleted(this, new ListScheduledReportsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
@@ -256,13 +256,13 @@ namespace C1.Win.ImportServices.ReportingService4 {
 
         public void ListScheduledReportsAsync(string ScheduleID, object userState) {
             if ((this.onBeginListScheduledReportsDelegate == null)) {
-                this.onBeginListScheduledReportsDelegate = new BeginOperationDelegate(this.OnBeginListScheduledReportsAsyncOperation);
+                this.onBeginListScheduledReportsDelegate = new BeginOperationDelegate(this.OnBeginListScheduledReports);
             }
             if ((this.onEndListScheduledReportsDelegate == null)) {
-                this.onEndListScheduledReportsDelegate = new EndOperationDelegate(this.OnEndListScheduledReportsAsyncOperation);
+                this.onEndListScheduledReportsDelegate = new EndOperationDelegate(this.OnEndListScheduledReports);
             }
             if ((this.onListScheduledReportsCompletedDelegate == null)) {
-                this.onListScheduledReportsCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnListScheduledReportsAsyncOperationCompleted);
+                this.onListScheduledReportsCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnListScheduledReportsCompleted);
             }
             base.InvokeAsync(this.onBeginListScheduledReportsDelegate, new object[] {
                         ScheduleID}, this.onEndListScheduledReportsDelegate, this.onListScheduledReportsCompletedDelegate, userState);
@@ -303,11 +303,11 @@ namespace C1.Win.ImportServices.ReportingService4 {
             return retVal.ServerInfoHeader;
         }
 
-        private System.IAsyncResult OnBeginListSchedulesAsyncOperation(object[] inValues, System.AsyncCallback callback, object asyncState) {
+        private System.IAsyncResult OnBeginListSchedules(object[] inValues, System.AsyncCallback callback, object asyncState) {
             return this.BeginListSchedules(callback, asyncState);
         }
 
-        private object[] OnEndListSchedulesAsyncOperation(System.IAsyncResult result) {
+        private object[] OnEndListSchedules(System.IAsyncResult result) {
             Schedule[] Schedules = base.GetDefaultValueForInitialization<Schedule[]>();
             ServerInfoHeader retVal = this.EndListSchedules(result, out Schedules);
             return new object[] {
@@ -315,7 +315,7 @@ namespace C1.Win.ImportServices.ReportingService4 {
                     retVal};
         }
 
-        private void OnListSchedulesAsyncOperationCompleted(object state) {
+        private void OnListSchedulesCompleted(object state) {
             if ((this.ListSchedulesCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
                 this.ListSchedulesCompleted(this, new ListSchedulesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
@@ -328,13 +328,13 @@ namespace C1.Win.ImportServices.ReportingService4 {
 
         public void ListSchedulesAsync(object userState) {
             if ((this.onBeginListSchedulesDelegate == null)) {
-                this.onBeginListSchedulesDelegate = new BeginOperationDelegate(this.OnBeginListSchedulesAsyncOperation);
+                this.onBeginListSchedulesDelegate = new BeginOperationDelegate(this.OnBeginListSchedules);
             }
             if ((this.onEndListSchedulesDelegate == null)) {
-                this.onEndListSchedulesDelegate = new EndOperationDelegate(this.OnEndListSchedulesAsyncOperation);
+                this.onEndListSchedulesDelegate = new EndOperationDelegate(this.OnEndListSchedules);
             }
             if ((this.onListSchedulesCompletedDelegate == null)) {
-                this.onListSchedulesCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnListSchedulesAsyncOperationCompleted);
+                this.onListSchedulesCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnListSchedulesCompleted);
             }
             base.InvokeAsync(this.onBeginListSchedulesDelegate, null, this.onEndListSchedulesDelegate, this.onListSchedulesCompletedDelegate, userState);
         }
@@ -376,19 +376,19 @@ namespace C1.Win.ImportServices.ReportingService4 {
             return retVal.ServerInfoHeader;
         }
 
-        private System.IAsyncResult OnBeginPauseScheduleAsyncOperation(object[] inValues, System.AsyncCallback callback, object asyncState) {
+        private System.IAsyncResult OnBeginPauseSchedule(object[] inValues, System.AsyncCallback callback, object asyncState) {
             BatchHeader BatchHeader = ((BatchHeader)(inValues[0]));
             string ScheduleID = ((string)(inValues[1]));
             return this.BeginPauseSchedule(BatchHeader, ScheduleID, callback, asyncState);
         }
 
-        private object[] OnEndPauseScheduleAsyncOperation(System.IAsyncResult result) {
+        private object[] OnEndPauseSchedule(System.IAsyncResult result) {
             ServerInfoHeader retVal = this.EndPauseSchedule(result);
             return new object[] {
                     retVal};
         }
 
-        private void OnPauseScheduleAsyncOperationCompleted(object state) {
+        private void OnPauseScheduleCompleted(object state) {
             if ((this.PauseScheduleCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
                 this.PauseScheduleCompleted(this, new PauseScheduleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
@@ -401,13 +401,13 @@ namespace C1.Win.ImportServices.ReportingService4 {
 
         public void PauseScheduleAsync(BatchHeader BatchHeader, string ScheduleID, object userState) {
             if ((this.onBeginPauseScheduleDelegate == null)) {
-                this.onBeginPauseScheduleDelegate = new BeginOperationDelegate(this.OnBeginPauseScheduleAsyncOperation);
+                this.onBeginPauseScheduleDelegate = new BeginOperationDelegate(this.OnBeginPauseSchedule);
             }
             if ((this.onEndPauseScheduleDelegate == null)) {
-                this.onEndPauseScheduleDelegate = new EndOperationDelegate(this.OnEndPauseScheduleAsyncOperation);
+                this.onEndPauseScheduleDelegate = new EndOperationDelegate(this.OnEndPauseSchedule);
             }
             if ((this.onPauseScheduleCompletedDelegate == null)) {
-                this.onPauseScheduleCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnPauseScheduleAsyncOperationCompleted);
+                this.onPauseScheduleCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnPauseScheduleCompleted);
             }
             base.InvokeAsync(this.onBeginPauseScheduleDelegate, new object[] {
                         BatchHeader,
@@ -451,19 +451,19 @@ namespace C1.Win.ImportServices.ReportingService4 {
             return retVal.ServerInfoHeader;
         }
 
-        private System.IAsyncResult OnBeginResumeScheduleAsyncOperation(object[] inValues, System.AsyncCallback callback, object asyncState) {
+        private System.IAsyncResult OnBeginResumeSchedule(object[] inValues, System.AsyncCallback callback, object asyncState) {
             BatchHeader BatchHeader = ((BatchHeader)(inValues[0]));
             string ScheduleID = ((string)(inValues[1]));
             return this.BeginResumeSchedule(BatchHeader, ScheduleID, callback, asyncState);
         }
 
-        private object[] OnEndResumeScheduleAsyncOperation(System.IAsyncResult result) {
+        private object[] OnEndResumeSchedule(System.IAsyncResult result) {
             ServerInfoHeader retVal = this.EndResumeSchedule(result);
             return new object[] {
                     retVal};
         }
 
-        private void OnResumeScheduleAsyncOperationCompleted(object state) {
+        private void OnResumeScheduleCompleted(object state) {
             if ((this.ResumeScheduleCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
                 this.ResumeScheduleCompleted(this, new ResumeScheduleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
@@ -476,13 +476,13 @@ namespace C1.Win.ImportServices.ReportingService4 {
 
         public void ResumeScheduleAsync(BatchHeader BatchHeader, string ScheduleID, object userState) {
             if ((this.onBeginResumeScheduleDelegate == null)) {
-                this.onBeginResumeScheduleDelegate = new BeginOperationDelegate(this.OnBeginResumeScheduleAsyncOperation);
+                this.onBeginResumeScheduleDelegate = new BeginOperationDelegate(this.OnBeginResumeSchedule);
             }
             if ((this.onEndResumeScheduleDelegate == null)) {
-                this.onEndResumeScheduleDelegate = new EndOperationDelegate(this.OnEndResumeScheduleAsyncOperation);
+                this.onEndResumeScheduleDelegate = new EndOperationDelegate(this.OnEndResumeSchedule);
             }
             if ((this.onResumeScheduleCompletedDelegate == null)) {
-                this.onResumeScheduleCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnResumeScheduleAsyncOperationCompleted);
+                this.onResumeScheduleCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnResumeScheduleCompleted);
             }
             base.InvokeAsync(this.onBeginResumeScheduleDelegate, new object[] {
                         BatchHeader,
@@ -538,7 +538,7 @@ namespace C1.Win.ImportServices.ReportingService4 {
             return retVal.ServerInfoHeader;
         }
 
-        private System.IAsyncResult OnBeginCreateSubscriptionAsyncOperation(object[] inValues, System.AsyncCallback callback, object asyncState) {
+        private System.IAsyncResult OnBeginCreateSubscription(object[] inValues, System.AsyncCallback callback, object asyncState) {
             BatchHeader BatchHeader = ((BatchHeader)(inValues[0]));
             string Report = ((string)(inValues[1]));
             ExtensionSettings ExtensionSettings = ((ExtensionSettings)(inValues[2]));
@@ -549,7 +549,7 @@ namespace C1.Win.ImportServices.ReportingService4 {
             return this.BeginCreateSubscription(BatchHeader, Report, ExtensionSettings, Description, EventType, MatchData, Parameters, callback, asyncState);
         }
 
-        private object[] OnEndCreateSubscriptionAsyncOperation(System.IAsyncResult result) {
+        private object[] OnEndCreateSubscription(System.IAsyncResult result) {
             string SubscriptionID = base.GetDefaultValueForInitialization<string>();
             ServerInfoHeader retVal = this.EndCreateSubscription(result, out SubscriptionID);
             return new object[] {
@@ -557,7 +557,7 @@ namespace C1.Win.ImportServices.ReportingService4 {
                     retVal};
         }
 
-        private void OnCreateSubscriptionAsyncOperationCompleted(object state) {
+        private void OnCreateSubscriptionCompleted(object state) {
             if ((this.CreateSubscriptionCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
                 this.CreateSubscriptionCompleted(this, new CreateSubscriptionCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
@@ -570,13 +570,13 @@ namespace C1.Win.ImportServices.ReportingService4 {
 
         public void CreateSubscriptionAsync(BatchHeader BatchHeader, string Report, ExtensionSettings ExtensionSettings, string Description, string EventType, string MatchData, ParameterValue[] Parameters, object userState) {
             if ((this.onBeginCreateSubscriptionDelegate == null)) {
-                this.onBeginCreateSubscriptionDelegate = new BeginOperationDelegate(this.OnBeginCreateSubscriptionAsyncOperation);
+                this.onBeginCreateSubscriptionDelegate = new BeginOperationDelegate(this.OnBeginCreateSubscription);
             }
             if ((this.onEndCreateSubscriptionDelegate == null)) {
-                this.onEndCreateSubscriptionDelegate = new EndOperationDelegate(this.OnEndCreateSubscriptionAsyncOperation);
+                this.onEndCreateSubscriptionDelegate = new EndOperationDelegate(this.OnEndCreateSubscription);
             }
             if ((this.onCreateSubscriptionCompletedDelegate == null)) {
-                this.onCreateSubscriptionCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnCreateSubscriptionAsyncOperationCompleted);
+                this.onCreateSubscriptionCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnCreateSubscriptionCompleted);
             }
             base.InvokeAsync(this.onBeginCreateSubscriptionDelegate, new object[] {
                         BatchHeader,

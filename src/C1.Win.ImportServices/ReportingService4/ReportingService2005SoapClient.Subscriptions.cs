@@ -82,16 +82,16 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
         
         public void CreateDataDrivenSubscriptionAsync(BatchHeader BatchHeader, string Report, ExtensionSettings ExtensionSettings, DataRetrievalPlan DataRetrievalPlan, string Description, string EventType, string MatchData, ParameterValueOrFieldReference[] Parameters, object userState) {
-            if ((this.vd == null)) {
-                this.vd = new BeginOperationDelegate(this.OnBeginCreateDataDrivenSubscription);
+            if ((this.onBeginCreateDataDrivenSubscriptionDelegate == null)) {
+                this.onBeginCreateDataDrivenSubscriptionDelegate = new BeginOperationDelegate(this.OnBeginCreateDataDrivenSubscription);
             }
-            if ((this.ve == null)) {
-                this.ve = new EndOperationDelegate(this.OnEndCreateDataDrivenSubscription);
+            if ((this.onEndCreateDataDrivenSubscriptionDelegate == null)) {
+                this.onEndCreateDataDrivenSubscriptionDelegate = new EndOperationDelegate(this.OnEndCreateDataDrivenSubscription);
             }
-            if ((this.vf == null)) {
-                this.vf = new System.Threading.SendOrPostCallback(this.OnCreateDataDrivenSubscriptionCompleted);
+            if ((this.onCreateDataDrivenSubscriptionCompletedDelegate == null)) {
+                this.onCreateDataDrivenSubscriptionCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnCreateDataDrivenSubscriptionCompleted);
             }
-            base.InvokeAsync(this.vd, new object[] {
+            base.InvokeAsync(this.onBeginCreateDataDrivenSubscriptionDelegate, new object[] {
                         BatchHeader,
                         Report,
                         ExtensionSettings,
@@ -99,7 +99,7 @@ namespace C1.Win.ImportServices.ReportingService4 {
                         Description,
                         EventType,
                         MatchData,
-                        Parameters}, this.ve, this.vf, userState);
+                        Parameters}, this.onEndCreateDataDrivenSubscriptionDelegate, this.onCreateDataDrivenSubscriptionCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -178,23 +178,23 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
         
         public void SetSubscriptionPropertiesAsync(BatchHeader BatchHeader, string SubscriptionID, ExtensionSettings ExtensionSettings, string Description, string EventType, string MatchData, ParameterValue[] Parameters, object userState) {
-            if ((this.vg == null)) {
-                this.vg = new BeginOperationDelegate(this.OnBeginSetSubscriptionProperties);
+            if ((this.onBeginSetSubscriptionPropertiesDelegate == null)) {
+                this.onBeginSetSubscriptionPropertiesDelegate = new BeginOperationDelegate(this.OnBeginSetSubscriptionProperties);
             }
-            if ((this.vh == null)) {
-                this.vh = new EndOperationDelegate(this.OnEndSetSubscriptionProperties);
+            if ((this.onEndSetSubscriptionPropertiesDelegate == null)) {
+                this.onEndSetSubscriptionPropertiesDelegate = new EndOperationDelegate(this.OnEndSetSubscriptionProperties);
             }
-            if ((this.vi == null)) {
-                this.vi = new System.Threading.SendOrPostCallback(this.OnSetSubscriptionPropertiesCompleted);
+            if ((this.onSetSubscriptionPropertiesCompletedDelegate == null)) {
+                this.onSetSubscriptionPropertiesCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSetSubscriptionPropertiesCompleted);
             }
-            base.InvokeAsync(this.vg, new object[] {
+            base.InvokeAsync(this.onBeginSetSubscriptionPropertiesDelegate, new object[] {
                         BatchHeader,
                         SubscriptionID,
                         ExtensionSettings,
                         Description,
                         EventType,
                         MatchData,
-                        Parameters}, this.vh, this.vi, userState);
+                        Parameters}, this.onEndSetSubscriptionPropertiesDelegate, this.onSetSubscriptionPropertiesCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -276,16 +276,16 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
         
         public void SetDataDrivenSubscriptionPropertiesAsync(BatchHeader BatchHeader, string DataDrivenSubscriptionID, ExtensionSettings ExtensionSettings, DataRetrievalPlan DataRetrievalPlan, string Description, string EventType, string MatchData, ParameterValueOrFieldReference[] Parameters, object userState) {
-            if ((this.vj == null)) {
-                this.vj = new BeginOperationDelegate(this.OnBeginSetDataDrivenSubscriptionProperties);
+            if ((this.onBeginSetDataDrivenSubscriptionPropertiesDelegate == null)) {
+                this.onBeginSetDataDrivenSubscriptionPropertiesDelegate = new BeginOperationDelegate(this.OnBeginSetDataDrivenSubscriptionProperties);
             }
-            if ((this.vk == null)) {
-                this.vk = new EndOperationDelegate(this.OnEndSetDataDrivenSubscriptionProperties);
+            if ((this.onEndSetDataDrivenSubscriptionPropertiesDelegate == null)) {
+                this.onEndSetDataDrivenSubscriptionPropertiesDelegate = new EndOperationDelegate(this.OnEndSetDataDrivenSubscriptionProperties);
             }
-            if ((this.vl == null)) {
-                this.vl = new System.Threading.SendOrPostCallback(this.OnSetDataDrivenSubscriptionPropertiesCompleted);
+            if ((this.onSetDataDrivenSubscriptionPropertiesCompletedDelegate == null)) {
+                this.onSetDataDrivenSubscriptionPropertiesCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSetDataDrivenSubscriptionPropertiesCompleted);
             }
-            base.InvokeAsync(this.vj, new object[] {
+            base.InvokeAsync(this.onBeginSetDataDrivenSubscriptionPropertiesDelegate, new object[] {
                         BatchHeader,
                         DataDrivenSubscriptionID,
                         ExtensionSettings,
@@ -293,7 +293,7 @@ namespace C1.Win.ImportServices.ReportingService4 {
                         Description,
                         EventType,
                         MatchData,
-                        Parameters}, this.vk, this.vl, userState);
+                        Parameters}, this.onEndSetDataDrivenSubscriptionPropertiesDelegate, this.onSetDataDrivenSubscriptionPropertiesCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -386,17 +386,17 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
         
         public void GetSubscriptionPropertiesAsync(string SubscriptionID, object userState) {
-            if ((this.vm == null)) {
-                this.vm = new BeginOperationDelegate(this.OnBeginGetSubscriptionProperties);
+            if ((this.onBeginGetSubscriptionPropertiesDelegate == null)) {
+                this.onBeginGetSubscriptionPropertiesDelegate = new BeginOperationDelegate(this.OnBeginGetSubscriptionProperties);
             }
-            if ((this.vn == null)) {
-                this.vn = new EndOperationDelegate(this.OnEndGetSubscriptionProperties);
+            if ((this.onEndGetSubscriptionPropertiesDelegate == null)) {
+                this.onEndGetSubscriptionPropertiesDelegate = new EndOperationDelegate(this.OnEndGetSubscriptionProperties);
             }
-            if ((this.vo == null)) {
-                this.vo = new System.Threading.SendOrPostCallback(this.OnGetSubscriptionPropertiesCompleted);
+            if ((this.onGetSubscriptionPropertiesCompletedDelegate == null)) {
+                this.onGetSubscriptionPropertiesCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetSubscriptionPropertiesCompleted);
             }
-            base.InvokeAsync(this.vm, new object[] {
-                        SubscriptionID}, this.vn, this.vo, userState);
+            base.InvokeAsync(this.onBeginGetSubscriptionPropertiesDelegate, new object[] {
+                        SubscriptionID}, this.onEndGetSubscriptionPropertiesDelegate, this.onGetSubscriptionPropertiesCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -493,17 +493,17 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
         
         public void GetDataDrivenSubscriptionPropertiesAsync(string DataDrivenSubscriptionID, object userState) {
-            if ((this.vp == null)) {
-                this.vp = new BeginOperationDelegate(this.OnBeginGetDataDrivenSubscriptionProperties);
+            if ((this.onBeginGetDataDrivenSubscriptionPropertiesDelegate == null)) {
+                this.onBeginGetDataDrivenSubscriptionPropertiesDelegate = new BeginOperationDelegate(this.OnBeginGetDataDrivenSubscriptionProperties);
             }
-            if ((this.vq == null)) {
-                this.vq = new EndOperationDelegate(this.OnEndGetDataDrivenSubscriptionProperties);
+            if ((this.onEndGetDataDrivenSubscriptionPropertiesDelegate == null)) {
+                this.onEndGetDataDrivenSubscriptionPropertiesDelegate = new EndOperationDelegate(this.OnEndGetDataDrivenSubscriptionProperties);
             }
-            if ((this.vr == null)) {
-                this.vr = new System.Threading.SendOrPostCallback(this.OnGetDataDrivenSubscriptionPropertiesCompleted);
+            if ((this.onGetDataDrivenSubscriptionPropertiesCompletedDelegate == null)) {
+                this.onGetDataDrivenSubscriptionPropertiesCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetDataDrivenSubscriptionPropertiesCompleted);
             }
-            base.InvokeAsync(this.vp, new object[] {
-                        DataDrivenSubscriptionID}, this.vq, this.vr, userState);
+            base.InvokeAsync(this.onBeginGetDataDrivenSubscriptionPropertiesDelegate, new object[] {
+                        DataDrivenSubscriptionID}, this.onEndGetDataDrivenSubscriptionPropertiesDelegate, this.onGetDataDrivenSubscriptionPropertiesCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]

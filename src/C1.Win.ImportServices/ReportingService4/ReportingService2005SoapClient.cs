@@ -2,179 +2,179 @@ namespace C1.Win.ImportServices.ReportingService4 {
     
     public partial class ReportingService2005SoapClient : System.ServiceModel.ClientBase<ReportingService2005Soap>, ReportingService2005Soap {
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate oc;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginListSecureMethodsDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate od;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndListSecureMethodsDelegate;
         
-        private System.Threading.SendOrPostCallback oe;
+        private System.Threading.SendOrPostCallback onListSecureMethodsCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate of;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginCreateBatchDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate og;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndCreateBatchDelegate;
         
-        private System.Threading.SendOrPostCallback oh;
+        private System.Threading.SendOrPostCallback onCreateBatchCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate oi;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginCancelBatchDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate oj;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndCancelBatchDelegate;
         
-        private System.Threading.SendOrPostCallback ok;
+        private System.Threading.SendOrPostCallback onCancelBatchCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate ol;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginExecuteBatchDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate om;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndExecuteBatchDelegate;
         
-        private System.Threading.SendOrPostCallback oo;
+        private System.Threading.SendOrPostCallback onExecuteBatchCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate op;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginGetSystemPropertiesDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate oq;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndGetSystemPropertiesDelegate;
         
-        private System.Threading.SendOrPostCallback os;
+        private System.Threading.SendOrPostCallback onGetSystemPropertiesCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate ot;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginSetSystemPropertiesDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate ou;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndSetSystemPropertiesDelegate;
         
-        private System.Threading.SendOrPostCallback ov;
+        private System.Threading.SendOrPostCallback onSetSystemPropertiesCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate DeleteItemOperationCompleted;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginDeleteItemDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate EndDeleteItemOperationDelegate;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndDeleteItemDelegate;
         
         private System.Threading.SendOrPostCallback onDeleteItemCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate MoveItemOperationCompleted;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginMoveItemDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate EndMoveItemOperationDelegate;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndMoveItemDelegate;
         
         private System.Threading.SendOrPostCallback onMoveItemCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate ListChildrenOperationCompleted;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginListChildrenDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate EndListChildrenOperationDelegate;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndListChildrenDelegate;
         
         private System.Threading.SendOrPostCallback onListChildrenCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate ListDependentItemsOperationCompleted;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginListDependentItemsDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate EndListDependentItemsOperationDelegate;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndListDependentItemsDelegate;
         
         private System.Threading.SendOrPostCallback onListDependentItemsCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate GetPropertiesOperationCompleted;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginGetPropertiesDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate EndGetPropertiesOperationDelegate;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndGetPropertiesDelegate;
         
         private System.Threading.SendOrPostCallback onGetPropertiesCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate SetPropertiesOperationCompleted;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginSetPropertiesDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate EndSetPropertiesOperationDelegate;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndSetPropertiesDelegate;
         
         private System.Threading.SendOrPostCallback onSetPropertiesCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate GetItemTypeOperationCompleted;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginGetItemTypeDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate EndGetItemTypeOperationDelegate;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndGetItemTypeDelegate;
         
         private System.Threading.SendOrPostCallback onGetItemTypeCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate CreateFolderOperationCompleted;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginCreateFolderDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate EndCreateFolderOperationDelegate;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndCreateFolderDelegate;
         
         private System.Threading.SendOrPostCallback onCreateFolderCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate pw;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginCreateReportDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate px;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndCreateReportDelegate;
         
-        private System.Threading.SendOrPostCallback py;
+        private System.Threading.SendOrPostCallback onCreateReportCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate pz;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginGetReportDefinitionDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate qa;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndGetReportDefinitionDelegate;
         
-        private System.Threading.SendOrPostCallback qb;
+        private System.Threading.SendOrPostCallback onGetReportDefinitionCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate qc;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginSetReportDefinitionDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate qd;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndSetReportDefinitionDelegate;
         
-        private System.Threading.SendOrPostCallback qe;
+        private System.Threading.SendOrPostCallback onSetReportDefinitionCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate qf;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginCreateResourceDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate qg;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndCreateResourceDelegate;
         
-        private System.Threading.SendOrPostCallback qh;
+        private System.Threading.SendOrPostCallback onCreateResourceCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate qi;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginSetResourceContentsDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate qj;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndSetResourceContentsDelegate;
         
-        private System.Threading.SendOrPostCallback qk;
+        private System.Threading.SendOrPostCallback onSetResourceContentsCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate ql;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginGetResourceContentsDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate qm;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndGetResourceContentsDelegate;
         
-        private System.Threading.SendOrPostCallback qn;
+        private System.Threading.SendOrPostCallback onGetResourceContentsCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate qo;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginGetReportParametersDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate qp;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndGetReportParametersDelegate;
         
-        private System.Threading.SendOrPostCallback qq;
+        private System.Threading.SendOrPostCallback onGetReportParametersCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate SetReportParametersOperationCompleted;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginSetReportParametersDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate EndSetReportParametersOperationDelegate;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndSetReportParametersDelegate;
         
-        private System.Threading.SendOrPostCallback onSetReportParametersCompleted;
+        private System.Threading.SendOrPostCallback onSetReportParametersCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate OncreateLinkedReportOperationCompleted;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginCreateLinkedReportDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate EndOncreateLinkedReportOperationDelegate;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndCreateLinkedReportDelegate;
         
-        private System.Threading.SendOrPostCallback onCreateLinkedReportCompleted;
+        private System.Threading.SendOrPostCallback onCreateLinkedReportCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate GetReportLinkOperationCompleted;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginGetReportLinkDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate EndGetReportLinkOperationDelegate;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndGetReportLinkDelegate;
         
-        private System.Threading.SendOrPostCallback onGetReportLinkCompleted;
+        private System.Threading.SendOrPostCallback onGetReportLinkCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate SetReportLinkOperationCompleted;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginSetReportLinkDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate EndSetReportLinkOperationDelegate;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndSetReportLinkDelegate;
         
-        private System.Threading.SendOrPostCallback onSetReportLinkCompleted;
+        private System.Threading.SendOrPostCallback onSetReportLinkCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate renderReportOperationCompleted;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginGetRenderResourceDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate EndrenderReportOperationDelegate;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndGetRenderResourceDelegate;
         
-        private System.Threading.SendOrPostCallback onRenderReportCompleted;
+        private System.Threading.SendOrPostCallback onGetRenderResourceCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate SetExecutionOptionsOperationCompleted;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginSetExecutionOptionsDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate EndSetExecutionOptionsOperationDelegate;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndSetExecutionOptionsDelegate;
         
-        private System.Threading.SendOrPostCallback onSetExecutionOptionsCompleted;
+        private System.Threading.SendOrPostCallback onSetExecutionOptionsCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate GetExecutionOptionsOperationCompleted;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginGetExecutionOptionsDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate EndGetExecutionOptionsOperationDelegate;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndGetExecutionOptionsDelegate;
         
-        private System.Threading.SendOrPostCallback onGetExecutionOptionsCompleted;
+        private System.Threading.SendOrPostCallback onGetExecutionOptionsCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate SetCacheOptionsOperationCompleted;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginSetCacheOptionsDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate EndSetCacheOptionsOperationDelegate;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndSetCacheOptionsDelegate;
         
-        private System.Threading.SendOrPostCallback onSetCacheOptionsCompleted;
+        private System.Threading.SendOrPostCallback onSetCacheOptionsCompletedDelegate;
         
         private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginGetCacheOptionsDelegate;
         
@@ -266,47 +266,47 @@ namespace C1.Win.ImportServices.ReportingService4 {
         
         private System.Threading.SendOrPostCallback onSetReportHistoryOptionsCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate tk;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginGetReportHistoryOptionsDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate tl;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndGetReportHistoryOptionsDelegate;
         
-        private System.Threading.SendOrPostCallback tm;
+        private System.Threading.SendOrPostCallback onGetReportHistoryOptionsCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate tn;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginSetReportHistoryLimitDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate to;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndSetReportHistoryLimitDelegate;
         
-        private System.Threading.SendOrPostCallback tp;
+        private System.Threading.SendOrPostCallback onSetReportHistoryLimitCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate tq;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginGetReportHistoryLimitDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate tr;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndGetReportHistoryLimitDelegate;
         
-        private System.Threading.SendOrPostCallback ts;
+        private System.Threading.SendOrPostCallback onGetReportHistoryLimitCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate tt;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginListReportHistoryDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate tu;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndListReportHistoryDelegate;
         
-        private System.Threading.SendOrPostCallback tv;
+        private System.Threading.SendOrPostCallback onListReportHistoryCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate tw;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginDeleteReportHistorySnapshotDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate tx;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndDeleteReportHistorySnapshotDelegate;
         
-        private System.Threading.SendOrPostCallback ty;
+        private System.Threading.SendOrPostCallback onDeleteReportHistorySnapshotCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate tz;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginFindItemsDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate ua;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndFindItemsDelegate;
         
-        private System.Threading.SendOrPostCallback ub;
+        private System.Threading.SendOrPostCallback onFindItemsCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate uc;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginCreateScheduleDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate ud;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndCreateScheduleDelegate;
         
-        private System.Threading.SendOrPostCallback ue;
+        private System.Threading.SendOrPostCallback onCreateScheduleCompletedDelegate;
         
         private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginDeleteScheduleDelegate;
         
@@ -356,179 +356,179 @@ namespace C1.Win.ImportServices.ReportingService4 {
         
         private System.Threading.SendOrPostCallback onCreateSubscriptionCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate vd;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginCreateDataDrivenSubscriptionDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate ve;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndCreateDataDrivenSubscriptionDelegate;
         
-        private System.Threading.SendOrPostCallback vf;
+        private System.Threading.SendOrPostCallback onCreateDataDrivenSubscriptionCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate vg;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginSetSubscriptionPropertiesDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate vh;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndSetSubscriptionPropertiesDelegate;
         
-        private System.Threading.SendOrPostCallback vi;
+        private System.Threading.SendOrPostCallback onSetSubscriptionPropertiesCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate vj;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginSetDataDrivenSubscriptionPropertiesDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate vk;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndSetDataDrivenSubscriptionPropertiesDelegate;
         
-        private System.Threading.SendOrPostCallback vl;
+        private System.Threading.SendOrPostCallback onSetDataDrivenSubscriptionPropertiesCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate vm;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginGetSubscriptionPropertiesDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate vn;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndGetSubscriptionPropertiesDelegate;
         
-        private System.Threading.SendOrPostCallback vo;
+        private System.Threading.SendOrPostCallback onGetSubscriptionPropertiesCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate vp;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginGetDataDrivenSubscriptionPropertiesDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate vq;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndGetDataDrivenSubscriptionPropertiesDelegate;
         
-        private System.Threading.SendOrPostCallback vr;
+        private System.Threading.SendOrPostCallback onGetDataDrivenSubscriptionPropertiesCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate vs;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginDeleteSubscriptionDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate vt;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndDeleteSubscriptionDelegate;
         
-        private System.Threading.SendOrPostCallback vu;
+        private System.Threading.SendOrPostCallback onDeleteSubscriptionCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate vv;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginPrepareQueryDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate vw;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndPrepareQueryDelegate;
         
-        private System.Threading.SendOrPostCallback vx;
+        private System.Threading.SendOrPostCallback onPrepareQueryCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate vy;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginGetExtensionSettingsDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate vz;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndGetExtensionSettingsDelegate;
         
-        private System.Threading.SendOrPostCallback wa;
+        private System.Threading.SendOrPostCallback onGetExtensionSettingsCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate wb;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginValidateExtensionSettingsDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate wc;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndValidateExtensionSettingsDelegate;
         
-        private System.Threading.SendOrPostCallback wd;
+        private System.Threading.SendOrPostCallback onValidateExtensionSettingsCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate we;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginListSubscriptionsDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate wf;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndListSubscriptionsDelegate;
         
-        private System.Threading.SendOrPostCallback wg;
+        private System.Threading.SendOrPostCallback onListSubscriptionsCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate wh;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginListSubscriptionsUsingDataSourceDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate wi;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndListSubscriptionsUsingDataSourceDelegate;
         
-        private System.Threading.SendOrPostCallback wj;
+        private System.Threading.SendOrPostCallback onListSubscriptionsUsingDataSourceCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate wk;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginListExtensionsDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate wl;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndListExtensionsDelegate;
         
-        private System.Threading.SendOrPostCallback wm;
+        private System.Threading.SendOrPostCallback onListExtensionsCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate wn;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginListEventsDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate wo;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndListEventsDelegate;
         
-        private System.Threading.SendOrPostCallback wp;
+        private System.Threading.SendOrPostCallback onListEventsCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate wq;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginFireEventDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate wr;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndFireEventDelegate;
         
-        private System.Threading.SendOrPostCallback ws;
+        private System.Threading.SendOrPostCallback onFireEventCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate wt;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginListTasksDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate wu;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndListTasksDelegate;
         
-        private System.Threading.SendOrPostCallback wv;
+        private System.Threading.SendOrPostCallback onListTasksCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate ww;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginListRolesDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate wx;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndListRolesDelegate;
         
-        private System.Threading.SendOrPostCallback wy;
+        private System.Threading.SendOrPostCallback onListRolesCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate wz;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginCreateRoleDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate xa;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndCreateRoleDelegate;
         
-        private System.Threading.SendOrPostCallback xb;
+        private System.Threading.SendOrPostCallback onCreateRoleCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate xc;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginDeleteRoleDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate xd;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndDeleteRoleDelegate;
         
-        private System.Threading.SendOrPostCallback xe;
+        private System.Threading.SendOrPostCallback onDeleteRoleCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate xf;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginGetRolePropertiesDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate xg;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndGetRolePropertiesDelegate;
         
-        private System.Threading.SendOrPostCallback xh;
+        private System.Threading.SendOrPostCallback onGetRolePropertiesCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate xi;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginSetRolePropertiesDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate xj;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndSetRolePropertiesDelegate;
         
-        private System.Threading.SendOrPostCallback xk;
+        private System.Threading.SendOrPostCallback onSetRolePropertiesCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginGetSystemPolicies;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginGetSystemPoliciesDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndGetSystemPolicies;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndGetSystemPoliciesDelegate;
         
-        private System.Threading.SendOrPostCallback onGetSystemPoliciesCompleted;
+        private System.Threading.SendOrPostCallback onGetSystemPoliciesCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginSetSystemPolicies;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginSetSystemPoliciesDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndSetSystemPolicies;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndSetSystemPoliciesDelegate;
         
-        private System.Threading.SendOrPostCallback onSetSystemPoliciesCompleted;
+        private System.Threading.SendOrPostCallback onSetSystemPoliciesCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginGetPolicies;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginGetPoliciesDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndGetPolicies;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndGetPoliciesDelegate;
         
-        private System.Threading.SendOrPostCallback onGetPoliciesCompleted;
+        private System.Threading.SendOrPostCallback onGetPoliciesCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginSetPolicies;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginSetPoliciesDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndSetPolicies;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndSetPoliciesDelegate;
         
-        private System.Threading.SendOrPostCallback onSetPoliciesCompleted;
+        private System.Threading.SendOrPostCallback onSetPoliciesCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginInheritParentSecurity;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginInheritParentSecurityDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndInheritParentSecurity;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndInheritParentSecurityDelegate;
         
-        private System.Threading.SendOrPostCallback onInheritParentSecurityCompleted;
+        private System.Threading.SendOrPostCallback onInheritParentSecurityCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginGetSystemPermissions;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginGetSystemPermissionsDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndGetSystemPermissions;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndGetSystemPermissionsDelegate;
         
-        private System.Threading.SendOrPostCallback onGetSystemPermissionsCompleted;
+        private System.Threading.SendOrPostCallback onGetSystemPermissionsCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginGetPermissions;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginGetPermissionsDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndGetPermissions;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndGetPermissionsDelegate;
         
-        private System.Threading.SendOrPostCallback onGetPermissionsCompleted;
+        private System.Threading.SendOrPostCallback onGetPermissionsCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginLogonUser;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginLogonUserDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndLogonUser;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndLogonUserDelegate;
         
-        private System.Threading.SendOrPostCallback onLogonUserCompleted;
+        private System.Threading.SendOrPostCallback onLogonUserCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginLogoff;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginLogoffDelegate;
         
-        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndLogoff;
+        private System.ServiceModel.ClientBase<ReportingService2005Soap>.EndOperationDelegate onEndLogoffDelegate;
         
-        private System.Threading.SendOrPostCallback onLogoffCompleted;
+        private System.Threading.SendOrPostCallback onLogoffCompletedDelegate;
         
         private System.ServiceModel.ClientBase<ReportingService2005Soap>.BeginOperationDelegate onBeginCreateModelDelegate;
         
