@@ -118,7 +118,7 @@ namespace C1.Win.Ssrs
 		/// <summary>
 		/// Gets whether the exception is the report server refusing the caller's credentials (HTTP 401, a security exception).
 		/// </summary>
-		protected static bool TryFixMessage(Exception e)
+		protected static bool IsSecurityException(Exception e)
 		{
 			for (; e != null; e = e.InnerException)
 			{

@@ -120,7 +120,7 @@ namespace C1.Win.Ssrs
 			}
 		}
 
-		internal abstract class ReportFormatLg : ReportFormat
+		internal abstract class ReportFormatImage : ReportFormat
 		{
 			private const string Format = "<DeviceInfo>" +
 				"<StartPage>{0}</StartPage>" +
@@ -197,7 +197,7 @@ namespace C1.Win.Ssrs
 			}
 		}
 
-		internal class ReportFormatEmf : ReportFormatLg
+		internal class ReportFormatEmf : ReportFormatImage
 		{
 		}
 
@@ -432,7 +432,7 @@ namespace C1.Win.Ssrs
 						using (var operationContextScope = CreateOperationContextScope(reportExecutionServiceChannel.Item))
 						{
 							LoadReportRequest request = new LoadReportRequest();
-							request.Report = C1.Win.Ssrs.ReportSession.CheckReportPath(ra.ReportPath);
+							request.Report = CheckReportPath(ra.ReportPath);
 
 							var asyncResult = reportExecutionServiceChannel.Item.BeginLoadReport(request, null, null);
 							if (!asyncResult.CompletedSynchronously && WaitHandle.WaitAny(new[] { asyncResult.AsyncWaitHandle, cancellationToken.WaitHandle }) == 1)
@@ -480,7 +480,7 @@ namespace C1.Win.Ssrs
 				}
 				catch (Exception e)
 				{
-					if (TryFixMessage(e))
+					if (IsSecurityException(e))
 					{
 						throw new SecurityException(Combine(ReportServer, reportAddress.ToString()), e);
 					}
@@ -557,7 +557,7 @@ namespace C1.Win.Ssrs
 				return null;
 			}
 
-			ReportExecution4.ReportParameter result = new ReportExecution4.ReportParameter()
+			return new ReportExecution4.ReportParameter()
 			{
 				AllowBlank = value.AllowBlank,
 				AllowBlankSpecified = value.AllowBlankSpecified,
@@ -584,8 +584,6 @@ namespace C1.Win.Ssrs
 				ValidValuesQueryBased = value.ValidValuesQueryBased,
 				ValidValuesQueryBasedSpecified = value.ValidValuesQueryBasedSpecified
 			};
-
-			return result;
 		}
 
 		public static ReportExecution4.ReportParameter[] ToExecutionParameters(ReportingService4.ReportParameter[] values)
@@ -658,9 +656,9 @@ namespace C1.Win.Ssrs
 					using (this.CreateOperationContextScope(reportingServiceChannel.Item))
 					{
 						var request = new GetReportParametersRequest();
-						request.Report = C1.Win.Ssrs.ReportSession.CheckReportPath(_reportPath);
+						request.Report = CheckReportPath(_reportPath);
 						request.ForRendering = true;
-						request.Values = ReportSession.FromExecutionParameters(values); ;
+						request.Values = ReportSession.FromExecutionParameters(values);
 
 						var asyncResult = reportingServiceChannel.Item.BeginGetReportParameters(request, null, null);
 						if (!asyncResult.CompletedSynchronously && WaitHandle.WaitAny(new[] { asyncResult.AsyncWaitHandle, cancellationToken.WaitHandle }) == 1)
@@ -673,7 +671,7 @@ namespace C1.Win.Ssrs
 				}
 				catch (Exception e)
 				{
-					if (TryFixMessage(e))
+					if (IsSecurityException(e))
 					{
 						throw new SecurityException(Combine(ReportServer, this._reportPath), e);
 					}
@@ -752,7 +750,7 @@ namespace C1.Win.Ssrs
 				}
 				catch (Exception e)
 				{
-					if (TryFixMessage(e))
+					if (IsSecurityException(e))
 					{
 						throw new SecurityException(Combine(ReportServer, _reportPath), e);
 					}
@@ -818,7 +816,7 @@ namespace C1.Win.Ssrs
 				}
 				catch (Exception e)
 				{
-					if (TryFixMessage(e))
+					if (IsSecurityException(e))
 					{
 						throw new SecurityException(Combine(ReportServer, this._reportPath), e);
 					}
@@ -857,7 +855,7 @@ namespace C1.Win.Ssrs
 				}
 				catch (Exception e)
 				{
-					if (TryFixMessage(e))
+					if (IsSecurityException(e))
 					{
 						throw new SecurityException(Combine(ReportServer, this._reportPath), e);
 					}
@@ -923,7 +921,7 @@ namespace C1.Win.Ssrs
 				}
 				catch (Exception e)
 				{
-					if (TryFixMessage(e))
+					if (IsSecurityException(e))
 					{
 						throw new SecurityException(Combine(ReportServer, this._reportPath), e);
 					}
@@ -965,7 +963,7 @@ namespace C1.Win.Ssrs
 				}
 				catch (Exception e)
 				{
-					if (TryFixMessage(e))
+					if (IsSecurityException(e))
 					{
 						throw new SecurityException(Combine(ReportServer, this._reportPath), e);
 					}
@@ -1012,7 +1010,7 @@ namespace C1.Win.Ssrs
 				}
 				catch (Exception e)
 				{
-					if (TryFixMessage(e))
+					if (IsSecurityException(e))
 					{
 						throw new SecurityException(Combine(ReportServer, this._reportPath), e);
 					}
@@ -1054,7 +1052,7 @@ namespace C1.Win.Ssrs
 				}
 				catch (Exception e)
 				{
-					if (TryFixMessage(e))
+					if (IsSecurityException(e))
 					{
 						throw new SecurityException(Combine(ReportServer, this._reportPath), e);
 					}
@@ -1098,7 +1096,7 @@ namespace C1.Win.Ssrs
 				}
 				catch (Exception e)
 				{
-					if (TryFixMessage(e))
+					if (IsSecurityException(e))
 					{
 						throw new SecurityException(Combine(ReportServer, this._reportPath), e);
 					}
@@ -1138,7 +1136,7 @@ namespace C1.Win.Ssrs
 				}
 				catch (Exception e)
 				{
-					if (TryFixMessage(e))
+					if (IsSecurityException(e))
 					{
 						throw new SecurityException(Combine(ReportServer, this._reportPath), e);
 					}
