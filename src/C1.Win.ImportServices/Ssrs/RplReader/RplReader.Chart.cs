@@ -1,5 +1,3 @@
-using System.Xml.Serialization;
-
 namespace C1.Win.Ssrs.RplReader.Recs
 {
 	public partial class Chart : ReportItem

@@ -79,7 +79,7 @@ namespace C1.Win.Ssrs.RplReader.Recs
 				this.Coordinates[i] = rr.ReadSingle();
 			}
 			byte b = rr.ReadByte();
-			if (b == 255)
+			if (b == RplContainerRec.c_End)
 			{
 				return;
 			}
@@ -119,7 +119,7 @@ namespace C1.Win.Ssrs.RplReader.Recs
 		static ActionInfoWithMaps()
 		{
 			ActionInfoWithMaps.s_Table = new RecTable();
-			ActionInfoWithMaps.s_Table.Add(2, () => new ActionInfoContent());
+			ActionInfoWithMaps.s_Table.Add(c_ActionInfoContent, () => new ActionInfoContent());
 			ActionInfoWithMaps.s_Table.Add(c_ImageMapAreas, () => new ImageMapAreas());
 		}
 

@@ -1,5 +1,3 @@
-using System.Security.Cryptography;
-
 namespace C1.Win.Ssrs.RplReader.Recs
 {
 	public abstract class ReportItemProperties : ElementProperties

@@ -253,9 +253,9 @@ namespace C1.Win.Ssrs.RplReader.Recs
 
 		protected override void Read(RplReader rr)
 		{
-			if (rr.ReadByte() != 15)
+			if (rr.ReadByte() != ReportItem.c_ElementProperties)
 			{
-				throw new RplParsingException(Strings.RplReaderInvalidChildRecord, 15);
+				throw new RplParsingException(Strings.RplReaderInvalidChildRecord, ReportItem.c_ElementProperties);
 			}
 			this.Properties = new ParagraphProperties();
 			this.Properties.ReadRec(rr);
@@ -265,7 +265,7 @@ namespace C1.Win.Ssrs.RplReader.Recs
 			{
 				this.Offsets[i] = rr.ReadInt64();
 			}
-			if (rr.ReadByte() != 255)
+			if (rr.ReadByte() != RplContainerRec.c_End)
 			{
 				throw new RplParsingException();
 			}
@@ -287,7 +287,7 @@ namespace C1.Win.Ssrs.RplReader.Recs
 			{
 				this.OffsetsParagraphContent[i] = rr.ReadInt64();
 			}
-			if (rr.ReadByte() != 255)
+			if (rr.ReadByte() != RplContainerRec.c_End)
 			{
 				throw new RplParsingException();
 			}

@@ -31,7 +31,7 @@ namespace C1.Win.Ssrs.RplReader.Recs
 			while (!rr.Eof)
 			{
 				byte b = rr.ReadByte();
-				if (b == 255)
+				if (b == RplContainerRec.c_End)
 				{
 					break;
 				}
