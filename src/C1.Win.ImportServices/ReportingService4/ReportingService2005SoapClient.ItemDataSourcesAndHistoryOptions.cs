@@ -12,8 +12,8 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult ReportingService2005Soap.BeginEnableDataSource(EnableDataSourceRequest a, System.AsyncCallback b, object c) {
-            return base.Channel.BeginEnableDataSource(a, b, c);
+        System.IAsyncResult ReportingService2005Soap.BeginEnableDataSource(EnableDataSourceRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginEnableDataSource(request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -25,8 +25,8 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        EnableDataSourceResponse ReportingService2005Soap.EndEnableDataSource(System.IAsyncResult a) {
-            return base.Channel.EndEnableDataSource(a);
+        EnableDataSourceResponse ReportingService2005Soap.EndEnableDataSource(System.IAsyncResult result) {
+            return base.Channel.EndEnableDataSource(result);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -73,8 +73,8 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        DisableDataSourceResponse ReportingService2005Soap.DisableDataSource(DisableDataSourceRequest a) {
-            return base.Channel.DisableDataSource(a);
+        DisableDataSourceResponse ReportingService2005Soap.DisableDataSource(DisableDataSourceRequest request) {
+            return base.Channel.DisableDataSource(request);
         }
         
         public ServerInfoHeader DisableDataSource(BatchHeader BatchHeader, string DataSource) {
@@ -85,8 +85,8 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult ReportingService2005Soap.BeginDisableDataSource(DisableDataSourceRequest a, System.AsyncCallback b, object c) {
-            return base.Channel.BeginDisableDataSource(a, b, c);
+        System.IAsyncResult ReportingService2005Soap.BeginDisableDataSource(DisableDataSourceRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginDisableDataSource(request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -98,8 +98,8 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        DisableDataSourceResponse ReportingService2005Soap.EndDisableDataSource(System.IAsyncResult a) {
-            return base.Channel.EndDisableDataSource(a);
+        DisableDataSourceResponse ReportingService2005Soap.EndDisableDataSource(System.IAsyncResult result) {
+            return base.Channel.EndDisableDataSource(result);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -146,8 +146,8 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        SetItemDataSourcesResponse ReportingService2005Soap.SetItemDataSources(SetItemDataSourcesRequest a) {
-            return base.Channel.SetItemDataSources(a);
+        SetItemDataSourcesResponse ReportingService2005Soap.SetItemDataSources(SetItemDataSourcesRequest request) {
+            return base.Channel.SetItemDataSources(request);
         }
         
         public ServerInfoHeader SetItemDataSources(BatchHeader BatchHeader, string Item, DataSource[] DataSources) {
@@ -159,8 +159,8 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult ReportingService2005Soap.BeginSetItemDataSources(SetItemDataSourcesRequest a, System.AsyncCallback b, object c) {
-            return base.Channel.BeginSetItemDataSources(a, b, c);
+        System.IAsyncResult ReportingService2005Soap.BeginSetItemDataSources(SetItemDataSourcesRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginSetItemDataSources(request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -173,8 +173,8 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        SetItemDataSourcesResponse ReportingService2005Soap.EndSetItemDataSources(System.IAsyncResult a) {
-            return base.Channel.EndSetItemDataSources(a);
+        SetItemDataSourcesResponse ReportingService2005Soap.EndSetItemDataSources(System.IAsyncResult result) {
+            return base.Channel.EndSetItemDataSources(result);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -223,8 +223,8 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        GetItemDataSourcesResponse ReportingService2005Soap.GetItemDataSources(GetItemDataSourcesRequest a) {
-            return base.Channel.GetItemDataSources(a);
+        GetItemDataSourcesResponse ReportingService2005Soap.GetItemDataSources(GetItemDataSourcesRequest request) {
+            return base.Channel.GetItemDataSources(request);
         }
         
         public ServerInfoHeader GetItemDataSources(string Item, out DataSource[] DataSources) {
@@ -236,8 +236,8 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult ReportingService2005Soap.BeginGetItemDataSources(GetItemDataSourcesRequest a, System.AsyncCallback b, object c) {
-            return base.Channel.BeginGetItemDataSources(a, b, c);
+        System.IAsyncResult ReportingService2005Soap.BeginGetItemDataSources(GetItemDataSourcesRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginGetItemDataSources(request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -248,8 +248,8 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        GetItemDataSourcesResponse ReportingService2005Soap.EndGetItemDataSources(System.IAsyncResult a) {
-            return base.Channel.EndGetItemDataSources(a);
+        GetItemDataSourcesResponse ReportingService2005Soap.EndGetItemDataSources(System.IAsyncResult result) {
+            return base.Channel.EndGetItemDataSources(result);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -298,8 +298,8 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        GetItemDataSourcePromptsResponse ReportingService2005Soap.GetItemDataSourcePrompts(GetItemDataSourcePromptsRequest a) {
-            return base.Channel.GetItemDataSourcePrompts(a);
+        GetItemDataSourcePromptsResponse ReportingService2005Soap.GetItemDataSourcePrompts(GetItemDataSourcePromptsRequest request) {
+            return base.Channel.GetItemDataSourcePrompts(request);
         }
         
         public ServerInfoHeader GetItemDataSourcePrompts(string Item, out DataSourcePrompt[] DataSourcePrompts) {
@@ -311,8 +311,8 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult ReportingService2005Soap.BeginGetItemDataSourcePrompts(GetItemDataSourcePromptsRequest a, System.AsyncCallback b, object c) {
-            return base.Channel.BeginGetItemDataSourcePrompts(a, b, c);
+        System.IAsyncResult ReportingService2005Soap.BeginGetItemDataSourcePrompts(GetItemDataSourcePromptsRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginGetItemDataSourcePrompts(request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -323,8 +323,8 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        GetItemDataSourcePromptsResponse ReportingService2005Soap.EndGetItemDataSourcePrompts(System.IAsyncResult a) {
-            return base.Channel.EndGetItemDataSourcePrompts(a);
+        GetItemDataSourcePromptsResponse ReportingService2005Soap.EndGetItemDataSourcePrompts(System.IAsyncResult result) {
+            return base.Channel.EndGetItemDataSourcePrompts(result);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -373,8 +373,8 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        CreateReportHistorySnapshotResponse ReportingService2005Soap.CreateReportHistorySnapshot(CreateReportHistorySnapshotRequest a) {
-            return base.Channel.CreateReportHistorySnapshot(a);
+        CreateReportHistorySnapshotResponse ReportingService2005Soap.CreateReportHistorySnapshot(CreateReportHistorySnapshotRequest request) {
+            return base.Channel.CreateReportHistorySnapshot(request);
         }
         
         public ServerInfoHeader CreateReportHistorySnapshot(BatchHeader BatchHeader, string Report, out string HistoryID, out Warning[] Warnings) {
@@ -388,8 +388,8 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult ReportingService2005Soap.BeginCreateReportHistorySnapshot(CreateReportHistorySnapshotRequest a, System.AsyncCallback b, object c) {
-            return base.Channel.BeginCreateReportHistorySnapshot(a, b, c);
+        System.IAsyncResult ReportingService2005Soap.BeginCreateReportHistorySnapshot(CreateReportHistorySnapshotRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginCreateReportHistorySnapshot(request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -401,8 +401,8 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        CreateReportHistorySnapshotResponse ReportingService2005Soap.EndCreateReportHistorySnapshot(System.IAsyncResult a) {
-            return base.Channel.EndCreateReportHistorySnapshot(a);
+        CreateReportHistorySnapshotResponse ReportingService2005Soap.EndCreateReportHistorySnapshot(System.IAsyncResult result) {
+            return base.Channel.EndCreateReportHistorySnapshot(result);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -456,8 +456,8 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        SetReportHistoryOptionsResponse ReportingService2005Soap.SetReportHistoryOptions(SetReportHistoryOptionsRequest a) {
-            return base.Channel.SetReportHistoryOptions(a);
+        SetReportHistoryOptionsResponse ReportingService2005Soap.SetReportHistoryOptions(SetReportHistoryOptionsRequest request) {
+            return base.Channel.SetReportHistoryOptions(request);
         }
         
         public ServerInfoHeader SetReportHistoryOptions(BatchHeader BatchHeader, string Report, bool EnableManualSnapshotCreation, bool KeepExecutionSnapshots, ScheduleDefinitionOrReference Item) {
@@ -471,8 +471,8 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult ReportingService2005Soap.BeginSetReportHistoryOptions(SetReportHistoryOptionsRequest a, System.AsyncCallback b, object c) {
-            return base.Channel.BeginSetReportHistoryOptions(a, b, c);
+        System.IAsyncResult ReportingService2005Soap.BeginSetReportHistoryOptions(SetReportHistoryOptionsRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginSetReportHistoryOptions(request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -487,8 +487,8 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        SetReportHistoryOptionsResponse ReportingService2005Soap.EndSetReportHistoryOptions(System.IAsyncResult a) {
-            return base.Channel.EndSetReportHistoryOptions(a);
+        SetReportHistoryOptionsResponse ReportingService2005Soap.EndSetReportHistoryOptions(System.IAsyncResult result) {
+            return base.Channel.EndSetReportHistoryOptions(result);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -541,8 +541,8 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        GetReportHistoryOptionsResponse ReportingService2005Soap.GetReportHistoryOptions(GetReportHistoryOptionsRequest a) {
-            return base.Channel.GetReportHistoryOptions(a);
+        GetReportHistoryOptionsResponse ReportingService2005Soap.GetReportHistoryOptions(GetReportHistoryOptionsRequest request) {
+            return base.Channel.GetReportHistoryOptions(request);
         }
         
         public ServerInfoHeader GetReportHistoryOptions(string Report, out bool EnableManualSnapshotCreation, out bool KeepExecutionSnapshots, out ScheduleDefinitionOrReference Item) {
@@ -556,8 +556,8 @@ namespace C1.Win.ImportServices.ReportingService4 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult ReportingService2005Soap.BeginGetReportHistoryOptions(GetReportHistoryOptionsRequest a, System.AsyncCallback b, object c) {
-            return base.Channel.BeginGetReportHistoryOptions(a, b, c);
+        System.IAsyncResult ReportingService2005Soap.BeginGetReportHistoryOptions(GetReportHistoryOptionsRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginGetReportHistoryOptions(request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
