@@ -167,7 +167,7 @@ namespace C1.Win.Ssrs.RplReader.Recs
 
 	public class ReportItemCollection : KeyedCollection<string, ReportItem>
 	{
-		public bool TryGetValue(string name, out ReportItem ri)
+		public new bool TryGetValue(string name, out ReportItem ri)
 		{
 			if (this.Dictionary == null)
 			{

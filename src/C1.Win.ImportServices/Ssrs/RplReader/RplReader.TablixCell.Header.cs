@@ -4,7 +4,7 @@ namespace C1.Win.Ssrs.RplReader.Recs
 	{
 		public const byte c_RowIndex = 9;
 
-		protected static readonly RecTable s_Table;
+		protected new static readonly RecTable s_Table;
 
 
 		static TablixHeaderCellBase()
